@@ -1,0 +1,22 @@
+/// <summary>
+/// MAX is 14, the number of label kinds. New kinds go before it.
+/// </summary>
+public enum DAMAGE_LABEL_TYPE
+: int
+{
+	NORMAL_ATTACK,
+	NORMAL_DEFENSE,
+	BIG_ATTACK,
+	BIG_DEFENSE,
+	SMALL_ATTACK,
+	SMALL_DEFENSE,
+	HEAL,
+	MISS,
+	CRITICAL_ATTACK,
+	CRITICAL_DEFENSE,
+	CRITICAL_BIG_ATTACK,
+	CRITICAL_BIG_DEFENSE,
+	INVALID,
+	GUTS,
+	MAX
+}

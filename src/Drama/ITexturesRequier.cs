@@ -1,0 +1,7 @@
+namespace Drama
+{
+	public interface ITexturesRequier : ICommand
+	{
+		string[] TexNames { get; }
+	}
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// NONE is 0, which is the default value.
+/// </summary>
+public enum EFF_PLAY_STATE
+: int
+{
+	NONE,
+	READY,
+	PLAY
+}

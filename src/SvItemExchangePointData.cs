@@ -1,0 +1,10 @@
+/// <summary>
+/// 交換ポイントのマスターデータ 
+/// </summary>
+public class SvItemExchangePointData {
+	public	int		item_category;			/// <summary> 識別用の分類ID		</summary>
+	public	int		item_id			;		/// <summary> アイテムID			</summary>
+	public	string	name			;		/// <summary> 名称					</summary>
+	public	string	explanation		;		/// <summary> 解説					</summary>
+	public	string	icon_name		;		/// <summary> アイコン名			</summary>
+}

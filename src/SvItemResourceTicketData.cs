@@ -1,0 +1,10 @@
+/// <summary>
+/// リソースチケットのマスターデータ 
+/// </summary>
+public class SvItemResourceTicketData {
+	public	int		item_category;		/// <summary> 識別用の分類ID		</summary>
+	public	int		item_id			;		/// <summary> アイテムID			</summary>
+	public	string	name			;		/// <summary> 名称					</summary>
+	public	string	explanation		;		/// <summary> 解説					</summary>
+	public	int		resource_val	;		/// <summary> リソース値			</summary>
+}

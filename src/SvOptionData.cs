@@ -1,0 +1,6 @@
+/// <summary>
+/// Holds no fields; an instance carries no data.
+/// </summary>
+public class SvOptionData
+{
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// リソースTPレートのマスターデータ
+/// </summary>
+public class SvResourceCpRateData {
+	public	int		resource;
+	public	int		cp;
+}
