@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// The master data sent by GetBaseData, keyed by id.
+/// </summary>
+public class BaseData {
+	public Dictionary<int, SvHeroData>	heroList	= new Dictionary<int, SvHeroData>();
+}

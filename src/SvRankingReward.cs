@@ -1,0 +1,6 @@
+/// <summary>
+/// The items a ranking pays out.
+/// </summary>
+public class SvRankingReward {
+	public SvItemData[]	items;
+}

@@ -1,0 +1,5 @@
+/// <summary>
+/// Server data whose fields the client does not read yet.
+/// </summary>
+public class SvUserDockyardItemData {
+}
