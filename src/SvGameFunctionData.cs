@@ -4,4 +4,9 @@
 public class SvGameFunctionData {
 	public int	enable_noah;
 	public int	enable_use_post;
+	public int	enable_guild;
+	public int	enable_pvp;
+	public int	enable_league_pvp;
+	public int	enable_ga;
+	public int	enable_league_ga;
 }

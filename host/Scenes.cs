@@ -1,0 +1,30 @@
+using UnityEngine;
+
+namespace Host
+{
+	/// <summary>
+	/// The scenes' objects, created as the engine would load them (scenes are not written).
+	/// </summary>
+	public static class Scenes
+	{
+		/// <summary>The title scene: the analytics handler, the address loader and the master-data loader.</summary>
+		public static void Title()
+		{
+			new GameObject("NoahHandler").AddComponent<NoahHandler>();
+			new GameObject("GetUrlMain").AddComponent<GetUrlMain>();
+			new GameObject("BaseDataConnectMain").AddComponent<BaseDataConnectMain>();
+		}
+
+		/// <summary>The dialog open on the dialog layer, if any.</summary>
+		public static DialogBase OpenDialog()
+		{
+			return UIManager.GetAnchorTransform(PANEL_TYPE.UI_DIALOG).GetComponentInChildren<DialogBase>();
+		}
+
+		/// <summary>The player's tap on a dialog's button.</summary>
+		public static void Press(DialogBase dialog, int button)
+		{
+			dialog.m_buttons[button].SendMessage("OnClick");
+		}
+	}
+}

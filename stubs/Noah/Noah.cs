@@ -1,0 +1,14 @@
+// Stand-in for the Noah analytics service's client library: the service is not rebuilt, so
+// Connect only notes and prints that the game started it.
+using System;
+
+public static class Noah
+{
+	public static bool IsConnected { get; private set; }
+
+	public static void Connect()
+	{
+		IsConnected = true;
+		Console.WriteLine("Noah: analytics started");
+	}
+}
