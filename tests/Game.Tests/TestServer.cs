@@ -8,6 +8,16 @@ using UnityEngine;
 
 namespace Game.Tests
 {
+	static class TestSetup
+	{
+		/// <summary>The data tables that the tests read: TestData beside the tests.</summary>
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void PointAtTestData()
+		{
+			Environment.SetEnvironmentVariable("GAME_DATA_TABLE_DIR", Path.Combine(AppContext.BaseDirectory, "TestData"));
+		}
+	}
+
 	/// <summary>
 	/// A new scene and the server stand-in on a free port of this machine, serving a data folder
 	/// that the test writes; NetworkContext points at it.

@@ -1,0 +1,5 @@
+/// <summary>
+/// Marks the key type of a table record.
+/// </summary>
+public interface IPrimaryKey {
+}
