@@ -39,7 +39,24 @@ namespace Host
 			}
 			bool completed = BaseDataConnectMain.Instance.IsCompleted;
 			Console.WriteLine(completed ? "Boot completed." : "Boot did not complete.");
-			return completed ? 0 : 1;
+			if (!completed)
+			{
+				return 1;
+			}
+
+			// The home scene: the player answers each notice due after login with its first button.
+			Scenes.Home();
+			for (int frame = 0; frame < 60; frame++)
+			{
+				Engine.Frame();
+				for (DialogBase notice = Scenes.OpenDialog(); notice != null; notice = Scenes.OpenDialog())
+				{
+					Console.WriteLine("Notice: " + notice.m_title.text + ": " + notice.m_context.text);
+					Scenes.Press(notice, 0);
+				}
+			}
+			Console.WriteLine("Login notices done.");
+			return 0;
 		}
 	}
 }

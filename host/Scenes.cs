@@ -15,6 +15,12 @@ namespace Host
 			new GameObject("BaseDataConnectMain").AddComponent<BaseDataConnectMain>();
 		}
 
+		/// <summary>The home scene, as far as it is here: the notices due after login.</summary>
+		public static void Home()
+		{
+			new GameObject("DialogInsertionManager").AddComponent<DialogInsertionManager>();
+		}
+
 		/// <summary>The dialog open on the dialog layer, if any.</summary>
 		public static DialogBase OpenDialog()
 		{

@@ -4,7 +4,8 @@ using UnityEngine;
 
 /// <summary>
 /// A dialog window: its title and context in labels, and one button per choice. A button closes
-/// the dialog, then calls back with the button's index.
+/// the dialog, then calls back with the button's index. Title and button texts may be given as
+/// localization keys.
 /// </summary>
 public class DialogBase : MonoBehaviour {
 	public enum Type {
@@ -22,13 +23,13 @@ public class DialogBase : MonoBehaviour {
 		go.transform.parent = parent;
 		DialogBase dialog = go.AddComponent<DialogBase>();
 		dialog.m_title = AddChild<UILabel>(go, "title");
-		dialog.m_title.text = title;
+		dialog.m_title.text = Localization.Get(title);
 		dialog.m_context = AddChild<UILabel>(go, "context");
 		dialog.m_context.text = context;
 		for (int i = 0; i < buttons.Length; i++) {
 			int index = i;
 			UIButton button = AddChild<UIButton>(go, "button" + i);
-			button.gameObject.AddComponent<UILabel>().text = buttons[i];
+			button.gameObject.AddComponent<UILabel>().text = Localization.Get(buttons[i]);
 			EventDelegate.Add(button.onClick, delegate {
 				if (close_on_button) {
 					Destroy(go);

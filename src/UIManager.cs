@@ -22,4 +22,8 @@ public static class UIManager {
 		}
 		return anchor;
 	}
+
+	public static void DestroyUIObject(GameObject go) {
+		Object.Destroy(go);
+	}
 }

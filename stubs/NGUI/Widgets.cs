@@ -12,6 +12,7 @@ public class UIWidget : MonoBehaviour
 public class UILabel : UIWidget
 {
 	public string text { get; set; }
+	public NGUIText.Alignment alignment { get; set; }
 }
 
 public class UISprite : UIWidget

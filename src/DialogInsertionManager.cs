@@ -1,0 +1,24 @@
+using System.Collections;
+
+/// <summary>
+/// Runs the notices due after login one after another, each waiting until the one before it is
+/// done: the guild-chain ranking reward, then the rental notices. StopInsertion ends the chain.
+/// </summary>
+public class DialogInsertionManager : SingletonBase<DialogInsertionManager> {
+	IEnumerator Start() {
+		if (GuildChainRankingRewardInfo.Check()) {
+			while (!GuildChainRankingRewardInfo.IsDone) {
+				yield return null;
+			}
+		}
+		RentalInfo.Check();
+		while (!RentalInfo.IsDone()) {
+			yield return null;
+		}
+	}
+
+	public void StopInsertion() {
+		StopAllCoroutines();
+		enabled = false;
+	}
+}
