@@ -12,6 +12,7 @@ namespace Host
 		static int Main(string[] args)
 		{
 			double seconds = args.Length > 0 ? double.Parse(args[0]) : 10;
+			Assets.Fill();
 			Scenes.Title();
 			Engine.RunUntil(() => BaseDataConnectMain.Instance.IsCompleted || Scenes.OpenDialog() != null, seconds);
 

@@ -15,9 +15,11 @@ namespace Host
 			new GameObject("BaseDataConnectMain").AddComponent<BaseDataConnectMain>();
 		}
 
-		/// <summary>The home scene, as far as it is here: the notices due after login.</summary>
+		/// <summary>The home scene, as far as it is here: the scene and drama managers, and the notices due after login.</summary>
 		public static void Home()
 		{
+			new GameObject("SceneManager").AddComponent<SceneManager>();
+			new GameObject("DramaDataManager").AddComponent<DramaDataManager>();
 			new GameObject("DialogInsertionManager").AddComponent<DialogInsertionManager>();
 		}
 

@@ -5,4 +5,5 @@ using System.Collections.Generic;
 /// </summary>
 public class BaseData {
 	public Dictionary<int, SvHeroData>	heroList	= new Dictionary<int, SvHeroData>();
+	public Dictionary<int, SvQuestData>	questList	= new Dictionary<int, SvQuestData>();
 }

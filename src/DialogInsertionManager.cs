@@ -2,10 +2,14 @@ using System.Collections;
 
 /// <summary>
 /// Runs the notices due after login one after another, each waiting until the one before it is
-/// done: the guild-chain ranking reward, then the rental notices. StopInsertion ends the chain.
+/// done: the login drama, the guild-chain ranking reward, then the rental notices. StopInsertion
+/// ends the chain.
 /// </summary>
 public class DialogInsertionManager : SingletonBase<DialogInsertionManager> {
 	IEnumerator Start() {
+		if (LoginDrama.Check()) {
+			yield return new LoginDrama().GetDramaName();
+		}
 		if (GuildChainRankingRewardInfo.Check()) {
 			while (!GuildChainRankingRewardInfo.IsDone) {
 				yield return null;

@@ -44,6 +44,7 @@ namespace UnityEngine
 			}
 			time += FRAME_TIME;
 			frameCount++;
+			Time.time = time;
 		}
 
 		/// <summary>
@@ -129,6 +130,14 @@ namespace UnityEngine
 				return false;
 			}
 		}
+	}
+
+	public static class Time
+	{
+		/// <summary>Game time in seconds at the start of this frame.</summary>
+		public static float time { get; internal set; }
+		/// <summary>Each frame is one fixed step of game time.</summary>
+		public static float deltaTime { get { return Engine.FRAME_TIME; } }
 	}
 
 	public sealed class WaitForSeconds

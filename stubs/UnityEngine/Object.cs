@@ -53,6 +53,14 @@ namespace UnityEngine
 		}
 
 		public static void DestroyImmediate(Object obj) { Destroy(obj); }
+
+		/// <summary>Every live component of that type in the scene.</summary>
+		public static T[] FindObjectsOfType<T>() where T : Component
+		{
+			List<T> found = new List<T>();
+			foreach (GameObject root in Engine.s_roots.ToArray()) { root.CollectLive(found); }
+			return found.ToArray();
+		}
 	}
 
 	public class Component : Object
@@ -178,6 +186,13 @@ namespace UnityEngine
 			foreach (Component c in Components) { Engine.Call(c, method_name); }
 		}
 
+		internal void CollectLive<T>(List<T> into) where T : Component
+		{
+			if (!IsLive) { return; }
+			foreach (Component c in m_components) { if (c is T t) { into.Add(t); } }
+			foreach (Transform child in transform.m_children) { child.gameObject.CollectLive(into); }
+		}
+
 		internal void WakeTree()
 		{
 			if (!IsLive) { return; }
@@ -236,10 +251,8 @@ namespace UnityEngine
 			foreach (Component c in source.m_components)
 			{
 				if (c is Transform) { continue; }
-				Component cc = (Component)MemberwiseCopy(c);
+				Component cc = (Component)CopySerialized(c);
 				cc.m_game_object = copy;
-				cc.m_awoken = false;
-				if (cc is MonoBehaviour mb) { mb.m_started = false; }
 				copy.m_components.Add(cc);
 				map[c] = cc;
 			}
@@ -250,10 +263,29 @@ namespace UnityEngine
 			return copy;
 		}
 
-		static readonly MethodInfo s_clone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
-		static object MemberwiseCopy(object o) { return s_clone.Invoke(o, null); }
+		/// <summary>
+		/// A new instance, as the engine makes one (field initializers run), given the original's
+		/// serialized fields: public and [SerializeField] ones, and the widget kit's own state.
+		/// </summary>
+		static object CopySerialized(object original)
+		{
+			object copy = Activator.CreateInstance(original.GetType(), true);
+			for (Type t = original.GetType(); t != null; t = t.BaseType)
+			{
+				bool engine = t.Assembly == typeof(Object).Assembly;
+				bool widget_kit = t.Assembly.GetName().Name == "NGUI";
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+				{
+					bool serialized = engine ? f.Name.Contains("k__BackingField")
+						: widget_kit || ((f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && !f.IsNotSerialized);
+					if (serialized && !f.IsInitOnly) { f.SetValue(copy, f.GetValue(original)); }
+				}
+			}
+			return copy;
+		}
 
-		static void Remap(Component c, Dictionary<Object, Object> map)
+
+		static void Remap(object c, Dictionary<Object, Object> map)
 		{
 			for (Type t = c.GetType(); t != typeof(MonoBehaviour) && t != typeof(Component) && t != null; t = t.BaseType)
 			{
@@ -261,6 +293,13 @@ namespace UnityEngine
 				{
 					object v = f.GetValue(c);
 					if (v is Object o && map.TryGetValue(o, out Object mapped)) { f.SetValue(c, mapped); }
+					else if (v != null && !(v is Object) && v.GetType().IsClass && v.GetType().IsSerializable && v.GetType().Assembly != typeof(object).Assembly)
+					{
+						// A serializable class held by value, as the engine copies it.
+						object copy = CopySerialized(v);
+						Remap(copy, map);
+						f.SetValue(c, copy);
+					}
 					else if (v is Array a && !f.FieldType.GetElementType().IsValueType)
 					{
 						Array na = (Array)a.Clone();

@@ -15,6 +15,7 @@ namespace Game.Tests
 		internal static void PointAtTestData()
 		{
 			Environment.SetEnvironmentVariable("GAME_DATA_TABLE_DIR", Path.Combine(AppContext.BaseDirectory, "TestData"));
+			Environment.SetEnvironmentVariable("GAME_DRAMA_DIR", Path.Combine(AppContext.BaseDirectory, "TestData", "Drama"));
 		}
 	}
 
@@ -30,6 +31,7 @@ namespace Game.Tests
 		public TestServer()
 		{
 			Engine.Reset();
+			Host.Assets.Fill();
 			Directory.CreateDirectory(Folder);
 			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();

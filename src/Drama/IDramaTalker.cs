@@ -1,0 +1,10 @@
+namespace Drama
+{
+	/// <summary>
+	/// One who speaks in a drama.
+	/// </summary>
+	public interface IDramaTalker
+	{
+		void Init();
+	}
+}
