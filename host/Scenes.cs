@@ -19,8 +19,18 @@ namespace Host
 		public static void Home()
 		{
 			new GameObject("SceneManager").AddComponent<SceneManager>();
+			new GameObject("SimMain").AddComponent<SimMain>();
 			new GameObject("DramaDataManager").AddComponent<DramaDataManager>();
 			new GameObject("DialogInsertionManager").AddComponent<DialogInsertionManager>();
+		}
+
+		/// <summary>Creates the objects of a scene that the engine loaded.</summary>
+		public static void Loaded(UnityEngine.SceneManagement.Scene scene, UnityEngine.SceneManagement.LoadSceneMode mode)
+		{
+			if (scene.name == "exchange_store")
+			{
+				new GameObject("ExchangeStoreMain").AddComponent<ExchangeStoreMain>();
+			}
 		}
 
 		/// <summary>The dialog open on the dialog layer, if any.</summary>

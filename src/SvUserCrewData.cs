@@ -1,5 +1,8 @@
 /// <summary>
-/// Server data whose fields the client does not read yet.
+/// A crew member the player holds, and the ship it is placed on (0 for none).
 /// </summary>
 public class SvUserCrewData {
+	public long	key;
+	public int	crew_id;
+	public long	ship_key;
 }

@@ -23,6 +23,16 @@ public static class UIManager {
 		return anchor;
 	}
 
+	/// <summary>
+	/// A copy of the prefab at path, named name, under parent.
+	/// </summary>
+	public static GameObject Create(string path, Transform parent, string name) {
+		GameObject go = Object.Instantiate(ResourceLoader.Load(path)) as GameObject;
+		go.name = name;
+		go.transform.parent = parent;
+		return go;
+	}
+
 	public static void DestroyUIObject(GameObject go) {
 		Object.Destroy(go);
 	}

@@ -13,4 +13,25 @@ public static class UserDataManager {
 	/// The quests the player holds, by quest id.
 	/// </summary>
 	public static Dictionary<int, SvQuestAllData> Quests = new Dictionary<int, SvQuestAllData>();
+
+	public static SvUserParam Param = new SvUserParam();
+
+	/// <summary>
+	/// The items the player holds, by item type, then item id.
+	/// </summary>
+	public static Dictionary<int, Dictionary<int, SvItemData>> Items = new Dictionary<int, Dictionary<int, SvItemData>>();
+
+	public static List<SvUserCrewData> Crews = new List<SvUserCrewData>();
+
+	/// <summary>
+	/// The player's item of that type and id, or null when the player has none.
+	/// </summary>
+	public static SvItemData GetItemData(int item_type, int item_id) {
+		Dictionary<int, SvItemData> items;
+		SvItemData item;
+		if (Items.TryGetValue(item_type, out items) && items.TryGetValue(item_id, out item)) {
+			return item;
+		}
+		return null;
+	}
 }

@@ -293,13 +293,6 @@ namespace UnityEngine
 				{
 					object v = f.GetValue(c);
 					if (v is Object o && map.TryGetValue(o, out Object mapped)) { f.SetValue(c, mapped); }
-					else if (v != null && !(v is Object) && v.GetType().IsClass && v.GetType().IsSerializable && v.GetType().Assembly != typeof(object).Assembly)
-					{
-						// A serializable class held by value, as the engine copies it.
-						object copy = CopySerialized(v);
-						Remap(copy, map);
-						f.SetValue(c, copy);
-					}
 					else if (v is Array a && !f.FieldType.GetElementType().IsValueType)
 					{
 						Array na = (Array)a.Clone();
@@ -314,6 +307,13 @@ namespace UnityEngine
 						IList nl = (IList)Activator.CreateInstance(v.GetType());
 						foreach (object e in list) { nl.Add(e is Object eo && map.TryGetValue(eo, out Object me) ? me : e); }
 						f.SetValue(c, nl);
+					}
+					else if (v != null && !(v is Object) && v.GetType().IsClass && !v.GetType().IsArray && !(v is IList) && v.GetType().IsSerializable && v.GetType().Assembly != typeof(object).Assembly)
+					{
+						// A serializable class held by value, as the engine copies it.
+						object copy = CopySerialized(v);
+						Remap(copy, map);
+						f.SetValue(c, copy);
 					}
 				}
 			}

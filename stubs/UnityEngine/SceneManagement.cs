@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's scene loading (UnityEngine.SceneManagement). Scenes are not
-// written, so loading one only notes and prints its name; the objects that stand in it are the
-// host's part. Not Unity's code.
+// written, so loading one notes and prints its name and tells sceneLoaded, through which the host
+// creates the scene's objects. Not Unity's code.
 using System;
 
 namespace UnityEngine.SceneManagement
@@ -10,14 +10,19 @@ namespace UnityEngine.SceneManagement
 		public string name { get; internal set; }
 	}
 
+	public enum LoadSceneMode { Single, Additive }
+
 	public static class SceneManager
 	{
 		static Scene s_active;
+
+		public static event Action<Scene, LoadSceneMode> sceneLoaded;
 
 		public static void LoadScene(string sceneName)
 		{
 			s_active = new Scene { name = sceneName };
 			Console.WriteLine("Scene loaded: " + sceneName);
+			if (sceneLoaded != null) { sceneLoaded(s_active, LoadSceneMode.Single); }
 		}
 
 		public static Scene GetActiveScene() { return s_active; }
