@@ -144,7 +144,7 @@ public class LeagueRankingResult
 		private string LeagueTypeName
 		{
 			// Any league type other than PvP gets the GA name.
-			get { return league_type == League.Type.PvP ? Localization.Get("LEAGUE_PVP") : Localization.Get("LEAGUE_GA"); }
+			get { return league_type == League.Type.PVP ? Localization.Get("LEAGUE_PVP") : Localization.Get("LEAGUE_GA"); }
 		}
 	}
 
@@ -180,7 +180,7 @@ public class LeagueRankingResult
 			return false;
 		}
 
-		var league_type = League.Type.PvP;
+		var league_type = League.Type.PVP;
 
 		// The server request is sent only when local data says a result is waiting; the return
 		// value tells the caller whether a popup flow has started.
@@ -218,7 +218,7 @@ public class LeagueRankingResult
 			return false;
 		}
 
-		var league_type = League.Type.GA;
+		var league_type = League.Type.GRAND;
 
 		bool exist_result = ExistResult(league_type);
 		if (exist_result)
@@ -238,7 +238,7 @@ public class LeagueRankingResult
 	public static bool ExistResult(League.Type league_type)
 	{
 		// データ取得
-		var league_data = league_type == League.Type.PvP ? UserDataManager.LeaguePvP : UserDataManager.LeagueGA;
+		var league_data = league_type == League.Type.PVP ? UserDataManager.LeaguePvP : UserDataManager.LeagueGA;
 
 		// 所属しているか、および結果確認対象かを確認
 		return  league_data != null &&
@@ -283,7 +283,7 @@ public class LeagueRankingResult
 				arg.result = response.result;
 
 				// リクエストしたら確認済みとして試合進行度を「なし」（=0）としてセットする
-				if (arg.league_type == League.Type.PvP)
+				if (arg.league_type == League.Type.PVP)
 				{
 					// Marking the result as checked here, on success, keeps ExistResult from
 					// firing again on the next login check. A failed request leaves the flag as it

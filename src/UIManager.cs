@@ -8,6 +8,7 @@ using UnityEngine;
 public static class UIManager {
 	static GameObject s_root;
 	static readonly Dictionary<PANEL_TYPE, Transform> s_anchors = new Dictionary<PANEL_TYPE, Transform>();
+	static readonly List<GameObject> s_managed = new List<GameObject>();
 
 	public static Transform GetAnchorTransform(PANEL_TYPE layer) {
 		if (!s_root) {
@@ -33,7 +34,15 @@ public static class UIManager {
 		return go;
 	}
 
+	/// <summary>
+	/// Takes a window into the UI's keeping until DestroyUIObject.
+	/// </summary>
+	public static void Manage(GameObject go) {
+		s_managed.Add(go);
+	}
+
 	public static void DestroyUIObject(GameObject go) {
+		s_managed.Remove(go);
 		Object.Destroy(go);
 	}
 }

@@ -16,6 +16,9 @@ public static class UserDataManager {
 
 	public static SvUserParam Param = new SvUserParam();
 
+	public static SvUserLeagueData LeaguePvP;
+	public static SvUserLeagueData LeagueGA;
+
 	/// <summary>
 	/// The items the player holds, by item type, then item id.
 	/// </summary>

@@ -95,26 +95,49 @@ namespace Game.Tests
 		[Fact]
 		public void InsertionChainRunsTheChecksInOrderUntilStopped()
 		{
-			SetGuildChainRanking(2);
-			RentalInfo.Stack(new[] { Notice(101, "Ria for rent") });
-			Host.Scenes.Home();
-			Engine.Frame();
-			Assert.Equal(2, Dialogs.childCount);
-			Assert.Equal(Localization.Get("RANKING_GUILD_CHAIN_END_DIALOG_TITLE"), DialogAt(0).m_title.text);
-			Assert.Equal("Ria for rent", DialogAt(1).m_title.text);
-			Host.Scenes.Press(DialogAt(1), 0);
-			Host.Scenes.Press(DialogAt(0), 0);
-			Assert.True(RentalInfo.IsDone());
+			foreach (bool stop in new[] { false, true })
+			{
+				using (TestServer s = new TestServer())
+				{
+					TutorialManager.IngameTutorial = 1L << (int)TutorialIngameDef.MAP_PvP;
+					GameFunction.SetGameFunctionData(new SvGameFunctionData { enable_guild = 1, enable_pvp = 1, enable_league_pvp = 1 });
+					UserDataManager.LeaguePvP = new SvUserLeagueData { league_id = 3, check_result = 1 };
+					s.Answer("game/GetLeagueResult", "{'result':{'before':{'league_id':3},'after':{'league_id':3},'start':0,'end':0}}");
+					s.Answer("game/GetLeagueTerm", "{}");
+					SetGuildChainRanking(2);
+					RentalInfo.Stack(new[] { Notice(101, "Ria for rent") });
+					Host.Scenes.Home();
 
-			Engine.Reset();
-			RentalInfo.Stack(new[] { Notice(101, "Ria for rent") });
-			Host.Scenes.Home();
-			DialogInsertionManager.Instance.StopInsertion();
-			Engine.Frame();
-			Assert.Equal(0, Dialogs.childCount);
-			Assert.True(RentalInfo.HasInfo());
-			RentalInfo.Check();
-			Host.Scenes.Press(DialogAt(0), 0);
+					// The league result comes first, and the chain waits on it.
+					Assert.True(Engine.RunUntil(() => Dialogs.childCount > 0));
+					Engine.RunUntil(() => false, 0.1);
+					Assert.Equal(1, Dialogs.childCount);
+					Assert.Equal("A new PvP league term", DialogAt(0).m_title.text);
+					if (stop)
+					{
+						DialogInsertionManager.Instance.StopInsertion();
+					}
+					Host.Scenes.Press(DialogAt(0), 0);
+					LeagueRankingWindow.Instance.CloseWindow();
+					Assert.True(Engine.RunUntil(() => LeagueRankingWindow.Instance == null));
+					Engine.Frame();
+
+					if (stop)
+					{
+						Assert.Equal(0, Dialogs.childCount);
+						Assert.True(RentalInfo.HasInfo());
+						RentalInfo.Check();
+						Host.Scenes.Press(DialogAt(0), 0);
+						continue;
+					}
+					Assert.Equal(2, Dialogs.childCount);
+					Assert.Equal(Localization.Get("RANKING_GUILD_CHAIN_END_DIALOG_TITLE"), DialogAt(0).m_title.text);
+					Assert.Equal("Ria for rent", DialogAt(1).m_title.text);
+					Host.Scenes.Press(DialogAt(1), 0);
+					Host.Scenes.Press(DialogAt(0), 0);
+					Assert.True(RentalInfo.IsDone());
+				}
+			}
 		}
 	}
 }

@@ -1,0 +1,9 @@
+/// <summary>
+/// The leagues.
+/// </summary>
+public static class League {
+	public enum Type {
+		PVP,
+		GRAND,
+	}
+}
