@@ -1,5 +1,6 @@
 /// <summary>
-/// An attack: the projectiles it fires and the hits it deals, by id.
+/// An attack: the projectiles it fires and the hits it deals, by id (0 for none), in slots of
+/// ATTACK_FLY_ONE_MAX and ATTACK_HIT_ONE_MAX.
 /// </summary>
 public class AttackData : IdRecord {
 	public int[]	fly;
@@ -9,7 +10,13 @@ public class AttackData : IdRecord {
 
 	public override void TextRead(TextReader tr) {
 		base.TextRead(tr);
-		fly = ReadInts(tr);
-		hit = ReadInts(tr);
+		fly = new int[BtlDef.ATTACK_FLY_ONE_MAX];
+		for(int i = 0; i < fly.Length; ++i) {
+			fly[i] = tr.ReadInt32();
+		}
+		hit = new int[BtlDef.ATTACK_HIT_ONE_MAX];
+		for(int i = 0; i < hit.Length; ++i) {
+			hit[i] = tr.ReadInt32();
+		}
 	}
 }

@@ -6,4 +6,5 @@ using System.Collections.Generic;
 public class BaseData {
 	public Dictionary<int, SvHeroData>	heroList	= new Dictionary<int, SvHeroData>();
 	public Dictionary<int, SvQuestData>	questList	= new Dictionary<int, SvQuestData>();
+	public Dictionary<int, SvShipData>	shipList	= new Dictionary<int, SvShipData>();
 }

@@ -20,4 +20,20 @@ public static class HeroUtil {
 	public static bool IsAwoken(HeroAwakeningTypeDef awakening_type) {
 		return awakening_type != HeroAwakeningTypeDef.NONE;
 	}
+
+	/// <summary>
+	/// The sprite of the hero's unit type, marked for awakening and job change.
+	/// </summary>
+	public static string GetHeroTypeIconName(int hero_id, bool awoken, int job_level) {
+		SvHeroData hero;
+		int unit_type = BaseDataManager.GetBaseData().heroList.TryGetValue(hero_id, out hero) ? hero.unit_type : 0;
+		return "icon_type_" + unit_type + (awoken ? "_aw" : string.Empty) + (IsJobChanged(job_level) ? "_jc" : string.Empty);
+	}
+
+	/// <summary>
+	/// The job level as shown beside the icon: empty for the first job.
+	/// </summary>
+	public static string GetHeroJobLevelStr(int job_level) {
+		return IsJobChanged(job_level) ? "JL" + job_level : string.Empty;
+	}
 }

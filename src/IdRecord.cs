@@ -17,16 +17,4 @@ public abstract class IdRecord : BinaryData {
 	{
 		tw.WriteInt32(key.id);
 	}
-
-	/// <summary>
-	/// A count comes first, then that many ints.
-	/// </summary>
-	protected static int[] ReadInts(TextReader tr)
-	{
-		int[] values = new int[tr.ReadInt32()];
-		for (int i = 0; i < values.Length; ++i) {
-			values[i] = tr.ReadInt32();
-		}
-		return values;
-	}
 }

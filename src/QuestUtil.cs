@@ -19,6 +19,13 @@ public static class QuestUtil {
 	}
 
 	/// <summary>
+	/// The master data's quest last chosen for battle, or null.
+	/// </summary>
+	public static SvQuestData GetLastBaseQuest() {
+		return GetBaseQuestByID(UserDataManager.LastQuestID);
+	}
+
+	/// <summary>
 	/// Goes to the map showing that quest; an id that is no quest does nothing.
 	/// </summary>
 	public static void JumpQuestMap(int quest_id) {

@@ -9,7 +9,11 @@ public class StageEffectData : IdRecord {
 
 	public override void TextRead(TextReader tr) {
 		base.TextRead(tr);
-		attack_id = ReadInts(tr);
+		// A count comes first, then that many attack ids.
+		attack_id = new int[tr.ReadInt32()];
+		for(int i = 0; i < attack_id.Length; ++i) {
+			attack_id[i] = tr.ReadInt32();
+		}
 		next_stage_effect = tr.ReadInt32();
 	}
 }

@@ -14,6 +14,11 @@ public static class UserDataManager {
 	/// </summary>
 	public static Dictionary<int, SvQuestAllData> Quests = new Dictionary<int, SvQuestAllData>();
 
+	/// <summary>
+	/// The quest last chosen for battle.
+	/// </summary>
+	public static int LastQuestID;
+
 	public static SvUserParam Param = new SvUserParam();
 
 	public static SvUserLeagueData LeaguePvP;

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's value types (Vector2, Vector3, Color, Mathf): the members that
+// Stand-in for the Unity engine's value types (Vector2, Vector3, Quaternion, Color, Mathf): the members that
 // the game's code calls. Not Unity's code.
 namespace UnityEngine
 {
@@ -20,6 +20,13 @@ namespace UnityEngine
 		public static Vector3 operator -(Vector3 a, Vector3 b) { return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z); }
 		public static Vector3 operator *(Vector3 a, float d) { return new Vector3(a.x * d, a.y * d, a.z * d); }
 		public override string ToString() { return "(" + x + ", " + y + ", " + z + ")"; }
+	}
+
+	public struct Quaternion
+	{
+		public float x, y, z, w;
+		public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
+		public static Quaternion identity { get { return new Quaternion(0, 0, 0, 1); } }
 	}
 
 	public struct Color

@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine's services (Debug, Resources, Application) and the few asset and
-// attribute types the game's code names. Debug writes to the console; Resources answers from an
+// Stand-in for the Unity engine's services (Debug, Resources, Application), the camera, and the
+// few asset and attribute types the game's code names. Debug writes to the console; Resources answers from an
 // asset table that the host fills (the engine's asset database); OpenURL prints and keeps the
 // address, as there is no browser. Not Unity's code.
 using System;
@@ -42,6 +42,19 @@ namespace UnityEngine
 	}
 
 	public class Texture : Object { }
+
+	public class Camera : Behaviour
+	{
+		/// <summary>The first live, enabled camera in the scene.</summary>
+		public static Camera main
+		{
+			get
+			{
+				foreach (Camera c in Object.FindObjectsOfType<Camera>()) { if (c.enabled) { return c; } }
+				return null;
+			}
+		}
+	}
 
 	public sealed class Animation : Behaviour { }
 

@@ -245,6 +245,7 @@ namespace UnityEngine
 			copy.m_active_self = source.m_active_self;
 			copy.layer = source.layer;
 			copy.transform.position = source.transform.position;
+			copy.transform.rotation = source.transform.rotation;
 			copy.transform.localScale = source.transform.localScale;
 			map[source] = copy;
 			map[source.transform] = copy.transform;
@@ -332,6 +333,7 @@ namespace UnityEngine
 		internal readonly List<Transform> m_children = new List<Transform>();
 
 		public Vector3 position { get; set; }
+		public Quaternion rotation { get; set; } = Quaternion.identity;
 		public Vector3 localScale { get; set; } = Vector3.one;
 		public int childCount { get { return m_children.Count; } }
 		public Transform GetChild(int index) { return m_children[index]; }

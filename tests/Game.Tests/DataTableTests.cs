@@ -41,8 +41,8 @@ namespace Game.Tests
 			Assert.Empty(DataTableManager.GetData<HelpExplainTex>(2).names);
 			Assert.Equal(new[] { "explain_guild" }, DataTableManager.GetData<HelpExplainTex>(7).names);
 			AttackData attack = DataTableManager.GetData<AttackData>(10);
-			Assert.Equal(new[] { 100, 101 }, attack.fly);
-			Assert.Equal(new[] { 200 }, attack.hit);
+			Assert.Equal(new[] { 100, 101, 0 }, attack.fly);
+			Assert.Equal(new[] { 200, 0, 0 }, attack.hit);
 
 			Assert.Null(DataTableManager.GetData<HelpExplainTex>(3));
 			Assert.Null(DataTableManager.GetData<ClUnitTypeData>(-5));
