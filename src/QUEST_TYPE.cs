@@ -1,0 +1,7 @@
+/// <summary>
+/// The kind of a quest.
+/// </summary>
+public enum QUEST_TYPE {
+	NORMAL,
+	STORY,
+}

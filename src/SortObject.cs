@@ -1,0 +1,7 @@
+/// <summary>
+/// What a sort screen sorts: ships or heroes.
+/// </summary>
+public enum SortObject {
+	SHIP,
+	HERO,
+}
