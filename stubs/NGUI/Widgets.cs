@@ -52,7 +52,6 @@ public class UIToggle : MonoBehaviour
 
 	/// <summary>Toggles that share a non-zero group are radio buttons: one on at a time.</summary>
 	public int group;
-	public List<EventDelegate> onChange = new List<EventDelegate>();
 	bool m_value;
 
 	public bool value
@@ -69,7 +68,6 @@ public class UIToggle : MonoBehaviour
 					if (t != this && t.group == group) { t.value = false; }
 				}
 			}
-			EventDelegate.Execute(onChange);
 		}
 	}
 

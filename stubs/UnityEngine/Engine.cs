@@ -15,9 +15,6 @@ namespace UnityEngine
 		internal static readonly List<GameObject> s_roots = new List<GameObject>();
 		static readonly Dictionary<(Type, string), MethodInfo> s_messages = new Dictionary<(Type, string), MethodInfo>();
 
-		/// <summary>Game time in seconds, advanced FRAME_TIME by each frame.</summary>
-		public static float time { get; private set; }
-		public static int frameCount { get; private set; }
 
 		public static void Frame()
 		{
@@ -42,9 +39,7 @@ namespace UnityEngine
 					if (mb.m_routines.Contains(r) && !r.Step()) { mb.m_routines.Remove(r); }
 				}
 			}
-			time += FRAME_TIME;
-			frameCount++;
-			Time.time = time;
+			Time.time += FRAME_TIME;
 		}
 
 		/// <summary>
@@ -114,7 +109,7 @@ namespace UnityEngine
 			/// <summary>Runs to the next wait; false once the coroutine has ended.</summary>
 			public bool Step()
 			{
-				if (m_wait is WaitForSeconds w && time < w.m_until) { return true; }
+				if (m_wait is WaitForSeconds w && Time.time < w.m_until) { return true; }
 				if (m_wait is CustomYieldInstruction y && y.keepWaiting) { return true; }
 				m_wait = null;
 				while (m_stack.Count > 0)
@@ -123,7 +118,7 @@ namespace UnityEngine
 					if (!top.MoveNext()) { m_stack.Pop(); continue; }
 					object current = top.Current;
 					if (current is IEnumerator inner) { m_stack.Push(inner); continue; }
-					if (current is WaitForSeconds ws) { ws.m_until = time + ws.m_seconds; }
+					if (current is WaitForSeconds ws) { ws.m_until = Time.time + ws.m_seconds; }
 					m_wait = current;
 					return true;
 				}
@@ -134,7 +129,7 @@ namespace UnityEngine
 
 	public static class Time
 	{
-		/// <summary>Game time in seconds at the start of this frame.</summary>
+		/// <summary>Game time in seconds, advanced FRAME_TIME by each frame.</summary>
 		public static float time { get; internal set; }
 		/// <summary>Each frame is one fixed step of game time.</summary>
 		public static float deltaTime { get { return Engine.FRAME_TIME; } }

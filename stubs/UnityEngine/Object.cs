@@ -52,8 +52,6 @@ namespace UnityEngine
 			c.gameObject.RemoveComponent(c);
 		}
 
-		public static void DestroyImmediate(Object obj) { Destroy(obj); }
-
 		/// <summary>Every live component of that type in the scene.</summary>
 		public static T[] FindObjectsOfType<T>() where T : Component
 		{
@@ -101,8 +99,6 @@ namespace UnityEngine
 		readonly List<Component> m_components = new List<Component>();
 		bool m_active_self = true;
 		internal bool m_asset;
-
-		public GameObject() : this("New Game Object") { }
 
 		public GameObject(string name)
 		{
@@ -365,6 +361,5 @@ namespace UnityEngine
 			return t;
 		}
 
-		public Transform Find(string name) { return FindChild(name); }
 	}
 }
