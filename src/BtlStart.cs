@@ -24,6 +24,11 @@ public static class BtlStart {
 			}
 			BtlStartData data = new BtlStartData();
 			data.battle_id = battle_id;
+			// The league answers carry no ships or heroes that the client reads: both players start with none.
+			data.player_data = new BtlStartPlayerData[BtlDef.PLAYER_MAX];
+			for (int pl_idx = 0; pl_idx < BtlDef.PLAYER_MAX; pl_idx++) {
+				data.player_data[pl_idx] = new BtlStartPlayerData();
+			}
 			data.ready_response = response;
 			s_start_data = data;
 			UnityEngine.SceneManagement.SceneManager.LoadScene(BATTLE_SCENE);

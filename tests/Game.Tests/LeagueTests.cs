@@ -156,10 +156,30 @@ namespace Game.Tests
 				Assert.InRange(Time.time - changed, 0.1f, 5f + 2 * Engine.FRAME_TIME);
 
 				window.transform.FindChild("battle").SendMessage("OnClick");
-				Assert.True(Engine.RunUntil(() => BtlStart.s_start_data != null && BtlStart.s_start_data.battle_id == BATTLE_ID.PVP));
-				Assert.Equal("battle", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+				AssertBattleRuns(BATTLE_ID.PVP);
 				Assert.Equal("game/GetPvPOpponent.do", s.Server.Requests.Last().Path);
+
+				s.Answer("game/ReadyGABattleDummy", "{}");
+				GameFunction.SetGameFunctionData(new SvGameFunctionData { enable_ga = 1, enable_league_ga = 1 });
+				TutorialManager.IngameTutorial = 1L << (int)TutorialIngameDef.SIM_GADefenseSetting;
+				LeagueRankingWindow.Create(League.Type.GRAND).transform.FindChild("battle").SendMessage("OnClick");
+				AssertBattleRuns(BATTLE_ID.GA);
+				Assert.Equal("game/ReadyGABattleDummy.do", s.Server.Requests.Last().Path);
 			}
+		}
+
+		/// <summary>The battle scene loads with the league's battle id and its two players, and its frames run.</summary>
+		static void AssertBattleRuns(BATTLE_ID battle_id)
+		{
+			Assert.True(Engine.RunUntil(() => BtlMain.GetBtlMain() != null && BtlMain.GetBtlMain().m_start_data != null));
+			BtlMain main = BtlMain.GetBtlMain();
+			Assert.Equal("battle", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+			Assert.Equal(battle_id, main.m_start_data.battle_id);
+			Assert.NotNull(main.GetBtlPlayer(PLAYER_TYPE.PLAYER));
+			Assert.NotNull(main.GetBtlPlayer(PLAYER_TYPE.ENEMY));
+			Assert.Equal(0, main.m_path_find_manager.GetPathFinderCount());
+			Engine.Frame();
+			Object.Destroy(main.gameObject);
 		}
 	}
 }
