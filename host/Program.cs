@@ -44,20 +44,29 @@ namespace Host
 			{
 				return 1;
 			}
+			Home(seconds);
+			return 0;
+		}
 
-			// The home scene: the player answers each notice due after login with its first button.
-			Scenes.Home();
-			for (int frame = 0; frame < 60; frame++)
+		/// <summary>
+		/// Enters the home scene through the game's scene change and runs frames until the notices
+		/// due after login have run, or the real time runs out; the player answers each notice with
+		/// its first button. Tells whether the notices were done.
+		/// </summary>
+		public static bool Home(double seconds)
+		{
+			SceneManager.ChangeScene(SceneUtil.GetSceneChangeParam(Scene.sim));
+			bool done = Engine.RunUntil(delegate
 			{
-				Engine.Frame();
 				for (DialogBase notice = Scenes.OpenDialog(); notice != null; notice = Scenes.OpenDialog())
 				{
 					Console.WriteLine("Notice: " + notice.m_title.text + ": " + notice.m_context.text);
 					Scenes.Press(notice, 0);
 				}
-			}
-			Console.WriteLine("Login notices done.");
-			return 0;
+				return DialogInsertionManager.Instance.IsDone;
+			}, seconds);
+			Console.WriteLine(done ? "Login notices done." : "Login notices did not finish.");
+			return done;
 		}
 	}
 }

@@ -54,7 +54,11 @@ namespace Host
 		/// <summary>Creates the objects of a scene that the engine loaded.</summary>
 		public static void Loaded(UnityEngine.SceneManagement.Scene scene, UnityEngine.SceneManagement.LoadSceneMode mode)
 		{
-			if (scene.name == "exchange_store")
+			if (scene.name == Scene.sim.ToString())
+			{
+				Home();
+			}
+			else if (scene.name == "exchange_store")
 			{
 				new GameObject("ExchangeStoreMain").AddComponent<ExchangeStoreMain>();
 			}

@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Plays one background music at a time, in a loop. A BGM is loaded from Sound/BGM/&lt;name&gt;; a
-/// missing one plays as silence under its name.
+/// missing one plays as silence under its name. The player is kept across scene loads.
 /// </summary>
 public static class BgmManager {
 	const string PATH = "Sound/BGM/";
@@ -23,6 +23,7 @@ public static class BgmManager {
 	static AudioSource Source() {
 		if (!s_source) {
 			s_source = new GameObject("BgmManager").AddComponent<AudioSource>();
+			Object.DontDestroyOnLoad(s_source.gameObject);
 		}
 		return s_source;
 	}

@@ -52,7 +52,8 @@ public class DramaDataManager : SingletonBase<DramaDataManager> {
 
 		IsFinished = false;
 		GameObject go = Instantiate(Resources.Load(PLAYER_PREFAB)) as GameObject;
-		go.transform.parent = UIManager.GetAnchorTransform(PANEL_TYPE.UI_DRAMA);
+		// The drama plays on across the scene changes that its script makes.
+		DontDestroyOnLoad(go);
 		go.GetComponent<DramaPlayer>().Play(rows, skip_button, delegate { IsFinished = true; });
 	}
 }

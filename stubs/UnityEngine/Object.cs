@@ -44,6 +44,12 @@ namespace UnityEngine
 			return (T)Instantiate((Object)original);
 		}
 
+		/// <summary>Keeps a root object, with its children, when a scene load destroys the scene's objects.</summary>
+		public static void DontDestroyOnLoad(Object target)
+		{
+			(target as GameObject ?? ((Component)target).gameObject).m_keep = true;
+		}
+
 		public static void Destroy(Object obj)
 		{
 			if (!obj) { return; }
@@ -99,6 +105,7 @@ namespace UnityEngine
 		readonly List<Component> m_components = new List<Component>();
 		bool m_active_self = true;
 		internal bool m_asset;
+		internal bool m_keep;
 
 		public GameObject(string name)
 		{

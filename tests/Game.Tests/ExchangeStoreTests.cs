@@ -21,8 +21,12 @@ namespace Game.Tests
 			UserDataManager.Items = new Dictionary<int, Dictionary<int, SvItemData>> { { 10, new Dictionary<int, SvItemData> { { 1, new SvItemData { num = 100 } }, { 2, new SvItemData { num = 5 } } } } };
 			UserDataManager.Param = new SvUserParam { crew_max = 10 };
 			UserDataManager.Crews = Enumerable.Range(0, 9).Select(i => new SvUserCrewData()).ToList();
-			Host.Scenes.Home();
-			SceneManager.ChangeScene(SceneUtil.GetSceneChangeParam(Scene.sim));
+			Assert.True(Host.Program.Home(10));
+			return EnterStore();
+		}
+
+		static ExchangeStoreUI EnterStore()
+		{
 			ExchangeStoreUtil.ChangeScene(ExchangeStoreUI.Tab.NOMAL);
 			Assert.True(Engine.RunUntil(() => Object.FindObjectsOfType<ExchangeStoreUI>().Any(ui => ui.IsLoadFinished())));
 			return Object.FindObjectsOfType<ExchangeStoreUI>().Single();
@@ -60,9 +64,17 @@ namespace Game.Tests
 				Assert.True(Engine.RunUntil(() => ui.IsLoadFinished()));
 				Assert.Equal(new[] { "shop_id=5", "shop_id=6" }, s.Server.Requests.Select(r => r.Fields));
 
-				ui.transform.FindChild("bar_top/close").SendMessage("OnClick");
-				Assert.True(Engine.RunUntil(() => SceneManager.IsDone));
-				Assert.Equal(Scene.sim, SceneManager.Current.scene);
+				// Closed, the store leaves nothing behind; opened again, there is one store (EnterStore).
+				for (int visit = 0; visit < 2; visit++)
+				{
+					if (visit > 0) { ui = EnterStore(); }
+					ui.transform.FindChild("bar_top/close").SendMessage("OnClick");
+					Assert.True(Engine.RunUntil(() => SceneManager.IsDone));
+					Assert.Equal(Scene.sim, SceneManager.Current.scene);
+					Assert.NotNull(SimMain.GetSimMain());
+					Assert.Empty(Object.FindObjectsOfType<ExchangeStoreMain>());
+					Assert.Empty(Object.FindObjectsOfType<ExchangeStoreUI>());
+				}
 			}
 		}
 

@@ -171,15 +171,14 @@ namespace Game.Tests
 		/// <summary>The battle scene loads with the league's battle id and its two players, and its frames run.</summary>
 		static void AssertBattleRuns(BATTLE_ID battle_id)
 		{
-			Assert.True(Engine.RunUntil(() => BtlMain.GetBtlMain() != null && BtlMain.GetBtlMain().m_start_data != null));
-			BtlMain main = BtlMain.GetBtlMain();
+			Assert.True(Engine.RunUntil(() => BtlMain.GetBtlMain() != null && BtlMain.GetBtlMain().m_start_data != null && BtlMain.GetBtlMain().m_start_data.battle_id == battle_id));
+			BtlMain main = Assert.Single(Object.FindObjectsOfType<BtlMain>());
 			Assert.Equal("battle", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
-			Assert.Equal(battle_id, main.m_start_data.battle_id);
+			Assert.Empty(Object.FindObjectsOfType<LeagueRankingWindow>());
 			Assert.NotNull(main.GetBtlPlayer(PLAYER_TYPE.PLAYER));
 			Assert.NotNull(main.GetBtlPlayer(PLAYER_TYPE.ENEMY));
 			Assert.Equal(0, main.m_path_find_manager.GetPathFinderCount());
 			Engine.Frame();
-			Object.Destroy(main.gameObject);
 		}
 	}
 }
