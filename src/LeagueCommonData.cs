@@ -3,6 +3,7 @@ using System;
 /// <summary>
 /// The league window's data: it loads the league's terms, ranking and rank information through
 /// GameGetLeagueTerm and hands them to the term bar and the four parts, then raises eventStarted.
+/// The term chosen on the term bar (the first at the start) is shown in the league and player parts.
 /// Outside ranking mode only the reward part is shown.
 /// </summary>
 public class LeagueCommonData : IDisposable {
@@ -49,9 +50,13 @@ public class LeagueCommonData : IDisposable {
 			GameGetLeagueTermResponse res = (GameGetLeagueTermResponse)response;
 			SvLeagueTerm[] terms = res.terms ?? new SvLeagueTerm[0];
 			m_term_bar.SetItems(Array.ConvertAll(terms, term => term.name));
+			EventDelegate.Set(m_term_bar.onChange, delegate {
+				SvLeagueTerm term = terms[Array.IndexOf(m_term_bar.items, m_term_bar.value)];
+				m_league_parts.SetTerm(term);
+				m_player_parts.SetPlayer(term.league_data);
+			});
 			if (terms.Length > 0) {
-				m_league_parts.SetTerm(terms[0]);
-				m_player_parts.SetPlayer(terms[0].league_data);
+				m_term_bar.value = terms[0].name;
 			}
 			m_ranking_parts.SetRanking(res.ranking_players ?? new SvLeagueRankingPlayer[0]);
 			m_reward_parts.SetRankInfo(res.rank_info);

@@ -92,14 +92,30 @@ public class UIEventListener : MonoBehaviour
 	}
 }
 
+/// <summary>A callback given in code, or a target's public method named in the editor.</summary>
+[System.Serializable]
 public class EventDelegate
 {
 	public delegate void Callback();
-	readonly Callback m_callback;
+	Callback m_callback;
+	MonoBehaviour m_target;
+	string m_method_name;
+
+	EventDelegate() { }
 
 	public EventDelegate(Callback callback) { m_callback = callback; }
 
-	public void Execute() { m_callback(); }
+	public EventDelegate(MonoBehaviour target, string methodName)
+	{
+		m_target = target;
+		m_method_name = methodName;
+	}
+
+	public void Execute()
+	{
+		if (m_callback != null) { m_callback(); }
+		else if (m_target) { m_target.GetType().GetMethod(m_method_name, System.Type.EmptyTypes).Invoke(m_target, null); }
+	}
 
 	public static void Execute(List<EventDelegate> list)
 	{

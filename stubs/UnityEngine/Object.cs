@@ -296,31 +296,41 @@ namespace UnityEngine
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					object v = f.GetValue(c);
-					if (v is Object o && map.TryGetValue(o, out Object mapped)) { f.SetValue(c, mapped); }
-					else if (v is Array a && !f.FieldType.GetElementType().IsValueType)
+					if (v is Array a && !f.FieldType.GetElementType().IsValueType)
 					{
 						Array na = (Array)a.Clone();
-						for (int i = 0; i < na.Length; i++)
-						{
-							if (na.GetValue(i) is Object e && map.TryGetValue(e, out Object me)) { na.SetValue(me, i); }
-						}
+						for (int i = 0; i < na.Length; i++) { na.SetValue(Mapped(na.GetValue(i), map), i); }
 						f.SetValue(c, na);
 					}
 					else if (v is IList list && !(v is Array))
 					{
 						IList nl = (IList)Activator.CreateInstance(v.GetType());
-						foreach (object e in list) { nl.Add(e is Object eo && map.TryGetValue(eo, out Object me) ? me : e); }
+						foreach (object e in list) { nl.Add(Mapped(e, map)); }
 						f.SetValue(c, nl);
 					}
-					else if (v != null && !(v is Object) && v.GetType().IsClass && !v.GetType().IsArray && !(v is IList) && v.GetType().IsSerializable && v.GetType().Assembly != typeof(object).Assembly)
+					else
 					{
-						// A serializable class held by value, as the engine copies it.
-						object copy = CopySerialized(v);
-						Remap(copy, map);
-						f.SetValue(c, copy);
+						object mapped = Mapped(v, map);
+						if (!ReferenceEquals(mapped, v)) { f.SetValue(c, mapped); }
 					}
 				}
 			}
+		}
+
+		/// <summary>
+		/// A value as the copy holds it: an object of the copied tree becomes its copy, and a
+		/// serializable class held by value is copied, as the engine copies it.
+		/// </summary>
+		static object Mapped(object v, Dictionary<Object, Object> map)
+		{
+			if (v is Object o) { return map.TryGetValue(o, out Object mapped) ? mapped : o; }
+			if (v != null && v.GetType().IsClass && !(v is IList) && !(v is Delegate) && v.GetType().IsSerializable && v.GetType().Assembly != typeof(object).Assembly)
+			{
+				object copy = CopySerialized(v);
+				Remap(copy, map);
+				return copy;
+			}
+			return v;
 		}
 
 		internal Component FindCopyOf(Component original)

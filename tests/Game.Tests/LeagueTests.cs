@@ -51,7 +51,7 @@ namespace Game.Tests
 				Assert.Equal("top 10: gold", Text(window, "reward"));
 				Assert.False(window.transform.FindChild("battle").gameObject.activeSelf);
 
-				window.CloseWindow();
+				window.transform.FindChild("close").SendMessage("OnClick");
 				Assert.True(Engine.RunUntil(() => LeagueRankingResult.IsDone));
 				Assert.True(window == null);
 				Assert.False(LeagueRankingResult.Check_PvP());
@@ -95,6 +95,25 @@ namespace Game.Tests
 				Assert.False(LeagueRankingResult.Check_GA());
 				Engine.RunUntil(() => false, 0.2);
 				Assert.Empty(s.Server.Requests);
+			}
+		}
+
+		[Fact]
+		public void ChoosingATermOnTheTermBarShowsItsLeagueAndThePlayersPlace()
+		{
+			using (TestServer s = new TestServer())
+			{
+				SetUpPlayer(s, 0);
+				s.Answer("game/GetLeagueTerm", "{'terms':[{'name':'Spring','league_data':{'league_id':3,'rank':5}},{'name':'Winter','league_data':{'league_id':2,'rank':1}},{'name':'Autumn'}]}");
+				LeagueRankingWindow window = LeagueRankingWindow.Create(League.Type.PVP);
+				Assert.True(Engine.RunUntil(() => Text(window, "league") == "Spring / league 3"));
+				PopupList term_bar = window.transform.FindChild("term_bar").GetComponent<PopupList>();
+				Assert.Equal(new[] { "Spring", "Winter", "Autumn" }, term_bar.items);
+
+				term_bar.value = "Winter";
+				Assert.Equal(("Winter / league 2", "league 2 rank 1"), (Text(window, "league"), Text(window, "player")));
+				term_bar.value = "Spring";
+				Assert.Equal(("Spring / league 3", "league 3 rank 5"), (Text(window, "league"), Text(window, "player")));
 			}
 		}
 

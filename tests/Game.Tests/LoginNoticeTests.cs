@@ -118,7 +118,7 @@ namespace Game.Tests
 						DialogInsertionManager.Instance.StopInsertion();
 					}
 					Host.Scenes.Press(DialogAt(0), 0);
-					LeagueRankingWindow.Instance.CloseWindow();
+					LeagueRankingWindow.Instance.transform.FindChild("close").SendMessage("OnClick");
 					Assert.True(Engine.RunUntil(() => LeagueRankingWindow.Instance == null));
 					Engine.Frame();
 
