@@ -19,4 +19,13 @@ public class AttackData : IdRecord {
 			hit[i] = tr.ReadInt32();
 		}
 	}
+	public override void TextWrite(TextWriter tw) {
+		base.TextWrite(tw);
+		foreach(int id in fly) {
+			tw.WriteInt32(id);
+		}
+		foreach(int id in hit) {
+			tw.WriteInt32(id);
+		}
+	}
 }

@@ -14,4 +14,10 @@ public class AttackFlyData : IdRecord {
 		bom_at_id = tr.ReadInt32();
 		bom_at_id_o = tr.ReadInt32();
 	}
+	public override void TextWrite(TextWriter tw) {
+		base.TextWrite(tw);
+		tw.WriteString(mdl);
+		tw.WriteInt32(bom_at_id);
+		tw.WriteInt32(bom_at_id_o);
+	}
 }

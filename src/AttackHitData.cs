@@ -10,4 +10,8 @@ public class AttackHitData : IdRecord {
 		base.TextRead(tr);
 		status_change = tr.ReadInt32();
 	}
+	public override void TextWrite(TextWriter tw) {
+		base.TextWrite(tw);
+		tw.WriteInt32(status_change);
+	}
 }

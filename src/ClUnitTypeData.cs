@@ -10,4 +10,8 @@ public class ClUnitTypeData : IdRecord {
 		base.TextRead(tr);
 		unit_type = tr.ReadInt32();
 	}
+	public override void TextWrite(TextWriter tw) {
+		base.TextWrite(tw);
+		tw.WriteInt32(unit_type);
+	}
 }

@@ -5,13 +5,9 @@ using UnityEngine;
 /// skill's facing and flipped when turn is set.
 /// </summary>
 public class SkillAttackRangeCircle : MonoBehaviour {
-	public float m_rot_y;
-	public bool m_turn;
-
 	public void Show(Vector3 pos, float rot_y, float outer_range, bool turn) {
 		transform.position = pos;
-		transform.localScale = new Vector3(outer_range, 1f, outer_range);
-		m_rot_y = rot_y;
-		m_turn = turn;
+		transform.rotation = Quaternion.Euler(0f, rot_y, 0f);
+		transform.localScale = new Vector3(turn ? -outer_range : outer_range, 1f, outer_range);
 	}
 }

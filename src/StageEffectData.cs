@@ -16,4 +16,12 @@ public class StageEffectData : IdRecord {
 		}
 		next_stage_effect = tr.ReadInt32();
 	}
+	public override void TextWrite(TextWriter tw) {
+		base.TextWrite(tw);
+		tw.WriteInt32(attack_id.Length);
+		foreach(int id in attack_id) {
+			tw.WriteInt32(id);
+		}
+		tw.WriteInt32(next_stage_effect);
+	}
 }

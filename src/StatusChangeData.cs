@@ -14,4 +14,10 @@ public class StatusChangeData : IdRecord {
 		val2 = tr.ReadInt32();
 		at_id = tr.ReadInt32();
 	}
+	public override void TextWrite(TextWriter tw) {
+		base.TextWrite(tw);
+		tw.WriteInt32((int)st_type);
+		tw.WriteInt32(val2);
+		tw.WriteInt32(at_id);
+	}
 }

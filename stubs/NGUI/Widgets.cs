@@ -1,6 +1,6 @@
 // Stand-in for the NGUI widget kit: widgets that hold their state, buttons and toggles whose click
-// (the "OnClick" message, sent by the host playing the player's part) runs their callbacks.
-// Not NGUI's code.
+// (the "OnClick" message, sent by the host playing the player's part) runs their callbacks; a
+// disabled button takes no click. Not NGUI's code.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -44,6 +44,13 @@ public class UIButton : MonoBehaviour
 	{
 		if (isEnabled) { EventDelegate.Execute(onClick); }
 	}
+
+	/// <summary>Whether a touch reaches the object: a disabled button takes none, on any of its widgets.</summary>
+	internal static bool Touchable(GameObject go)
+	{
+		UIButton button = go.GetComponent<UIButton>();
+		return button == null || button.isEnabled;
+	}
 }
 
 public class UIToggle : MonoBehaviour
@@ -73,7 +80,10 @@ public class UIToggle : MonoBehaviour
 
 	void Awake() { s_list.Add(this); }
 	void OnDestroy() { s_list.Remove(this); }
-	void OnClick() { value = group == 0 ? !value : true; }
+	void OnClick()
+	{
+		if (UIButton.Touchable(gameObject)) { value = group == 0 ? !value : true; }
+	}
 }
 
 public class UIEventListener : MonoBehaviour
@@ -88,7 +98,7 @@ public class UIEventListener : MonoBehaviour
 
 	void OnClick()
 	{
-		if (onClick != null) { onClick(gameObject); }
+		if (onClick != null && UIButton.Touchable(gameObject)) { onClick(gameObject); }
 	}
 }
 

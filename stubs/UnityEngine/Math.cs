@@ -27,6 +27,14 @@ namespace UnityEngine
 		public float x, y, z, w;
 		public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
 		public static Quaternion identity { get { return new Quaternion(0, 0, 0, 1); } }
+
+		/// <summary>Turned z degrees about z, then x about x, then y about y.</summary>
+		public static Quaternion Euler(float x, float y, float z)
+		{
+			const float DEG_TO_RAD = (float)System.Math.PI / 180f;
+			System.Numerics.Quaternion q = System.Numerics.Quaternion.CreateFromYawPitchRoll(y * DEG_TO_RAD, x * DEG_TO_RAD, z * DEG_TO_RAD);
+			return new Quaternion(q.X, q.Y, q.Z, q.W);
+		}
 	}
 
 	public struct Color

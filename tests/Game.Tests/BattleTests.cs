@@ -128,16 +128,24 @@ namespace Game.Tests
 			Assert.Equal(-1, fly.SetFlyObject(0, owner, null, attack, 0, 502, Vector3.zero, 0, false, null, target, Vector3.zero, Vector3.zero));
 		}
 
+		static (double, double, double, double) Rounded(Quaternion q)
+		{
+			return (System.Math.Round(q.x, 4), System.Math.Round(q.y, 4), System.Math.Round(q.z, 4), System.Math.Round(q.w, 4));
+		}
+
 		[Fact]
 		public void SkillRangeMarkersShowAndHide()
 		{
 			BtlMain main = StartQuestBattle();
-			SkillAttackRangePool.ShowSkillAttackRangeCircle(new Vector3(1, 0, 1), 90, 8, 2, false);
+			SkillAttackRangePool.ShowSkillAttackRangeCircle(new Vector3(1, 0, 1), 45, 8, 2, false);
 			SkillAttackRangeCircle circle = Object.FindObjectsOfType<SkillAttackRangeCircle>().Single();
 			Assert.Equal(new Vector3(8, 1, 8), circle.transform.localScale);
-			SkillAttackRangePool.ShowSkillAttackRangeStraight(Vector3.zero, 0, 45, 6, true);
+			Assert.Equal((0, 0.3827, 0, 0.9239), Rounded(circle.transform.rotation));
+			SkillAttackRangePool.ShowSkillAttackRangeStraight(Vector3.zero, 30, 45, 6, true);
 			SkillAttackRangePool.ShowSkillAttackRangeStraightGrad(Vector3.zero, 0, 45, 3, true);
-			Assert.Equal(new[] { 3f, 6f }, Object.FindObjectsOfType<SkillAttackRangeStraight>().Select(s => s.transform.localScale.z).OrderBy(z => z));
+			SkillAttackRangeStraight[] straights = Object.FindObjectsOfType<SkillAttackRangeStraight>().OrderBy(s => s.transform.localScale.z).ToArray();
+			Assert.Equal(new[] { new Vector3(-1, 1, 3), new Vector3(-1, 1, 6) }, straights.Select(s => s.transform.localScale));
+			Assert.Equal((0.2391, 0.3696, -0.099, 0.8924), Rounded(straights[1].transform.rotation));
 			Assert.Equal(3, main.m_skill_manager.m_skill_animations.Count(a => a != null));
 
 			SkillAttackRangePool.HideSkillAttackRangeCircle();

@@ -13,6 +13,16 @@ namespace Game.Tests
 			return read;
 		}
 
+		/// <summary>A record read from line writes line again: every field, in the order it reads them.</summary>
+		static void AssertWritesWhatItReads<T>(string line) where T : BinaryData, new()
+		{
+			T record = new T();
+			record.TextRead(new TextReader(line));
+			TextWriter tw = new TextWriter();
+			record.TextWrite(tw);
+			Assert.Equal(line, tw.ToString());
+		}
+
 		[Fact]
 		public void RecordsReadBackWhatTheyWrote()
 		{
@@ -24,6 +34,13 @@ namespace Game.Tests
 			Assert.Equal(9, help.key.id);
 			Assert.Equal(new[] { "a", "b" }, help.names);
 			Assert.Empty(RoundTrip<HelpExplainTex>(new HelpExplainTex(1, new string[0])).names);
+
+			AssertWritesWhatItReads<AttackData>("1100 1201 0 0 1300 0 0");
+			AssertWritesWhatItReads<AttackFlyData>("501 arrow 510 3");
+			AssertWritesWhatItReads<AttackHitData>("600 700");
+			AssertWritesWhatItReads<StatusChangeData>("700 1 540 9");
+			AssertWritesWhatItReads<StageEffectData>("800 2 550 560 801");
+			AssertWritesWhatItReads<ClUnitTypeData>("1 3");
 		}
 
 		[Fact]

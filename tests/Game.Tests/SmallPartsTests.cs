@@ -46,8 +46,14 @@ namespace Game.Tests
 			other.SetSelectMultiple();
 			tab.Button_Active(true);
 			Assert.True(other.ToggleValue && tab.ToggleValue);
+			// A disabled tab takes no click; enabled again, it does.
+			clicked = (0, 0);
 			tab.Button_Enable(false);
-			Assert.False(tab.transform.FindChild("btn").GetComponent<UIButton>().isEnabled);
+			tab.transform.FindChild("btn").SendMessage("OnClick");
+			Assert.Equal((0, 0), clicked);
+			tab.Button_Enable(true);
+			tab.transform.FindChild("btn").SendMessage("OnClick");
+			Assert.Equal((3, -1), clicked);
 		}
 
 		[Fact]
