@@ -5,8 +5,10 @@ using UnityEngine;
 /// Plays one animation of m_length seconds; with eventType Finish it calls eventAnimationFinished
 /// when the animation ends.
 /// </summary>
-public class AnimationPlayer : MonoBehaviour {
-	public enum EventType {
+public class AnimationPlayer : MonoBehaviour
+{
+	public enum EventType
+	{
 		None,
 		Finish,
 	}
@@ -16,16 +18,20 @@ public class AnimationPlayer : MonoBehaviour {
 	public Action eventAnimationFinished;
 	float m_end = -1f;
 
-	public void Play() {
+	public void Play()
+	{
 		m_end = Time.time + m_length;
 	}
 
-	void Update() {
-		if (m_end < 0f || Time.time < m_end) {
+	void Update()
+	{
+		if (m_end < 0f || Time.time < m_end)
+		{
 			return;
 		}
 		m_end = -1f;
-		if (eventType == EventType.Finish && eventAnimationFinished != null) {
+		if (eventType == EventType.Finish && eventAnimationFinished != null)
+		{
 			eventAnimationFinished();
 		}
 	}

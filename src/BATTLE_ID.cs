@@ -1,7 +1,8 @@
 /// <summary>
 /// The kind of a battle.
 /// </summary>
-public enum BATTLE_ID {
+public enum BATTLE_ID
+{
 	QUEST,
 	TEST,
 	PVP,

@@ -1,7 +1,8 @@
 /// <summary>
 /// The battle's constants.
 /// </summary>
-public static class BtlDef {
+public static class BtlDef
+{
 	public const bool	TEST_FORCE_SPSHIP		= false;
 	public const bool	TEST_FORCE_ITEMGET		= false;
 	public const int	PLAYER_MAX				= 2;

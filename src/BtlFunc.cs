@@ -3,16 +3,20 @@ using UnityEngine;
 /// <summary>
 /// The battle's debug output.
 /// </summary>
-public static class BtlFunc {
-	public static void DEBUG_LOG(string message) {
+public static class BtlFunc
+{
+	public static void DEBUG_LOG(string message)
+	{
 		Debug.Log(message);
 	}
 
-	public static void DEBUG_WARNING(string message) {
+	public static void DEBUG_WARNING(string message)
+	{
 		Debug.LogWarning(message);
 	}
 
-	public static void DEBUG_BREAK() {
+	public static void DEBUG_BREAK()
+	{
 		Debug.Break();
 	}
 }

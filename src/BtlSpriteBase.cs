@@ -3,13 +3,16 @@ using UnityEngine;
 /// <summary>
 /// A sprite shown in the battle's 3D space.
 /// </summary>
-public class BtlSpriteBase : MonoBehaviour {
+public class BtlSpriteBase : MonoBehaviour
+{
 	/// <summary>
 	/// Turns the sprite to face the main camera.
 	/// </summary>
-	public void CalcBillboard() {
+	public void CalcBillboard()
+	{
 		Camera camera = Camera.main;
-		if (camera != null) {
+		if (camera != null)
+		{
 			transform.rotation = camera.transform.rotation;
 		}
 	}

@@ -1,7 +1,8 @@
 /// <summary>
 /// One hero of a battle's player: its HP, its attack, and whether it drops an item.
 /// </summary>
-public class BtlStartHeroData {
+public class BtlStartHeroData
+{
 	public int	hero_id;
 	public int	hp;
 	public int	attack_id;

@@ -1,5 +1,6 @@
 /// <summary>
 /// Where a crew accessory sits; the tables store it as an int.
 /// </summary>
-public enum CREW_ACCESSORY_POS {
+public enum CREW_ACCESSORY_POS
+{
 }

@@ -3,22 +3,26 @@ using UnityEngine;
 /// <summary>
 /// Request for common/GetUrl.do: the client version and app type; the answer holds the service addresses.
 /// </summary>
-public class CommonGetUrlRequest : ServerWebRequestFunctions {
+public class CommonGetUrlRequest : ServerWebRequestFunctions
+{
 	public string version;
 	public int app_type;
 
-	private CommonGetUrlRequest(string version, int app_type) {
+	private CommonGetUrlRequest(string version, int app_type)
+	{
 		ReqFactoryDelegate = new ServerWebRequestFunctions.ServerWebRequestFactoryDelegate(RequestFactory);
 		RespFactoryDelegate = new ServerWebRequestFunctions.ServerResponseFactoryDelegate(ResponseFactory);
 		this.version = version;
 		this.app_type = app_type;
 	}
 
-	public static CommonGetUrlRequest Create(string version, int app_type) {
+	public static CommonGetUrlRequest Create(string version, int app_type)
+	{
 		return new CommonGetUrlRequest (version, app_type);
 	}
 
-	public ServerWebRequest RequestFactory_Common(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs, string stBaseURL) {
+	public ServerWebRequest RequestFactory_Common(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs, string stBaseURL)
+	{
 		string stURL = stBaseURL + "common/GetUrl.do";
 
 		WWWForm postData = new WWWForm();
@@ -30,11 +34,13 @@ public class CommonGetUrlRequest : ServerWebRequestFunctions {
 		return req;
 	}
 
-	public ServerWebRequest RequestFactory(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs) {
+	public ServerWebRequest RequestFactory(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs)
+	{
 		return RequestFactory_Common (rspDelegate, rspErrDelegate, errmsgHandler, errmsgHandlerFatal, funcs, NetworkContext.commonURL);
 	}
 
-	public static ServerWebResponse ResponseFactory() {
+	public static ServerWebResponse ResponseFactory()
+	{
 		return new CommonGetUrlResponse();
 	}
 }

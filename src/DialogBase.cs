@@ -7,8 +7,10 @@ using UnityEngine;
 /// the dialog, then calls back with the button's index. Title and button texts may be given as
 /// localization keys.
 /// </summary>
-public class DialogBase : MonoBehaviour {
-	public enum Type {
+public class DialogBase : MonoBehaviour
+{
+	public enum Type
+	{
 		NoCancel,
 		Confirm,
 		NoYes,
@@ -18,7 +20,8 @@ public class DialogBase : MonoBehaviour {
 	public UILabel			m_context;
 	public List<UIButton>	m_buttons	= new List<UIButton>();
 
-	public static DialogBase Create(Transform parent, string title, string context, string[] buttons, Action<int> on_button, bool close_on_button = true) {
+	public static DialogBase Create(Transform parent, string title, string context, string[] buttons, Action<int> on_button, bool close_on_button = true)
+	{
 		GameObject go = new GameObject("Dialog");
 		go.transform.parent = parent;
 		DialogBase dialog = go.AddComponent<DialogBase>();
@@ -26,15 +29,19 @@ public class DialogBase : MonoBehaviour {
 		dialog.m_title.text = Localization.Get(title);
 		dialog.m_context = AddChild<UILabel>(go, "context");
 		dialog.m_context.text = context;
-		for (int i = 0; i < buttons.Length; i++) {
+		for (int i = 0; i < buttons.Length; i++)
+		{
 			int index = i;
 			UIButton button = AddChild<UIButton>(go, "button" + i);
 			button.gameObject.AddComponent<UILabel>().text = Localization.Get(buttons[i]);
-			EventDelegate.Add(button.onClick, delegate {
-				if (close_on_button) {
+			EventDelegate.Add(button.onClick, delegate
+			{
+				if (close_on_button)
+				{
 					Destroy(go);
 				}
-				if (on_button != null) {
+				if (on_button != null)
+				{
 					on_button(index);
 				}
 			});
@@ -43,7 +50,8 @@ public class DialogBase : MonoBehaviour {
 		return dialog;
 	}
 
-	static T AddChild<T>(GameObject parent, string name) where T : Component {
+	static T AddChild<T>(GameObject parent, string name) where T : Component
+	{
 		GameObject child = new GameObject(name);
 		child.transform.parent = parent.transform;
 		return child.AddComponent<T>();

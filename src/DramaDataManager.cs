@@ -9,7 +9,8 @@ using UnityEngine;
 /// &lt;name&gt;.txt in the folder that the GAME_DRAMA_DIR setting names (Drama beside the program by
 /// default): one row a line, its cells separated by tabs. IsFinished is false while one plays.
 /// </summary>
-public class DramaDataManager : SingletonBase<DramaDataManager> {
+public class DramaDataManager : SingletonBase<DramaDataManager>
+{
 	const string PLAYER_PREFAB = "Prefabs/Drama/DramaPlayer";
 	const int CELLS = 8;
 
@@ -23,28 +24,34 @@ public class DramaDataManager : SingletonBase<DramaDataManager> {
 	/// </summary>
 	public EXT_CMD_STATE ExtCmdState;
 
-	public static string DramaFolder {
+	public static string DramaFolder
+	{
 		get { return Environment.GetEnvironmentVariable("GAME_DRAMA_DIR") ?? Path.Combine(AppContext.BaseDirectory, "Drama"); }
 	}
 
 	/// <summary>
 	/// Plays the drama of that name, its skip button shown from the start when skip_button is set.
 	/// </summary>
-	public void Load(string drama_name, bool skip_button) {
+	public void Load(string drama_name, bool skip_button)
+	{
 		string path = Path.Combine(DramaFolder, drama_name + ".txt");
-		if (!File.Exists(path)) {
+		if (!File.Exists(path))
+		{
 			Debug.LogWarning("no drama " + path);
 			IsFinished = true;
 			return;
 		}
 		List<string[]> rows = new List<string[]>();
-		foreach (string line in File.ReadAllLines(path)) {
-			if (line.Trim().Length == 0) {
+		foreach (string line in File.ReadAllLines(path))
+		{
+			if (line.Trim().Length == 0)
+			{
 				continue;
 			}
 			string[] cells = line.Split('\t');
 			Array.Resize(ref cells, Math.Max(cells.Length, CELLS));
-			for (int i = 0; i < cells.Length; i++) {
+			for (int i = 0; i < cells.Length; i++)
+			{
 				cells[i] = cells[i] ?? string.Empty;
 			}
 			rows.Add(cells);

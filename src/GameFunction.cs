@@ -1,8 +1,10 @@
 /// <summary>
 /// The feature switches that GetUrl answers; every feature is off until they are set.
 /// </summary>
-public static class GameFunction {
-	public enum EnableType {
+public static class GameFunction
+{
+	public enum EnableType
+	{
 		GUILD,
 		PVP,
 		LEAGUE_PVP,
@@ -12,15 +14,19 @@ public static class GameFunction {
 
 	static SvGameFunctionData s_functions;
 
-	public static void SetGameFunctionData(SvGameFunctionData functions) {
+	public static void SetGameFunctionData(SvGameFunctionData functions)
+	{
 		s_functions = functions;
 	}
 
-	public static bool IsEnabled(EnableType type) {
-		if (s_functions == null) {
+	public static bool IsEnabled(EnableType type)
+	{
+		if (s_functions == null)
+		{
 			return false;
 		}
-		switch (type) {
+		switch (type)
+		{
 		case EnableType.GUILD:		return s_functions.enable_guild == 1;
 		case EnableType.PVP:		return s_functions.enable_pvp == 1;
 		case EnableType.LEAGUE_PVP:	return s_functions.enable_league_pvp == 1;

@@ -3,17 +3,21 @@ using UnityEngine;
 /// <summary>
 /// Request for game/GetPvPOpponent.do: the opponent of a PvP battle.
 /// </summary>
-public class GameGetPvPOpponentRequest : ServerWebRequestFunctions {
-	private GameGetPvPOpponentRequest() {
+public class GameGetPvPOpponentRequest : ServerWebRequestFunctions
+{
+	private GameGetPvPOpponentRequest()
+	{
 		ReqFactoryDelegate = new ServerWebRequestFunctions.ServerWebRequestFactoryDelegate(RequestFactory);
 		RespFactoryDelegate = new ServerWebRequestFunctions.ServerResponseFactoryDelegate(ResponseFactory);
 	}
 
-	public static GameGetPvPOpponentRequest Create() {
+	public static GameGetPvPOpponentRequest Create()
+	{
 		return new GameGetPvPOpponentRequest ();
 	}
 
-	public ServerWebRequest RequestFactory_Common(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs, string stBaseURL) {
+	public ServerWebRequest RequestFactory_Common(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs, string stBaseURL)
+	{
 		string stURL = stBaseURL + "game/GetPvPOpponent.do";
 
 		WWWForm postData = new WWWForm();
@@ -23,11 +27,13 @@ public class GameGetPvPOpponentRequest : ServerWebRequestFunctions {
 		return req;
 	}
 
-	public ServerWebRequest RequestFactory(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs) {
+	public ServerWebRequest RequestFactory(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs)
+	{
 		return RequestFactory_Common (rspDelegate, rspErrDelegate, errmsgHandler, errmsgHandlerFatal, funcs, NetworkContext.commonURL);
 	}
 
-	public static ServerWebResponse ResponseFactory() {
+	public static ServerWebResponse ResponseFactory()
+	{
 		return new GameGetPvPOpponentResponse();
 	}
 }

@@ -3,20 +3,24 @@ using UnityEngine;
 /// <summary>
 /// Request for game/GetUserExchangeShopLineup.do: the lineup of one exchange shop.
 /// </summary>
-public class GameGetUserExchangeShopLineupRequest : ServerWebRequestFunctions {
+public class GameGetUserExchangeShopLineupRequest : ServerWebRequestFunctions
+{
 	public int shop_id;
 
-	private GameGetUserExchangeShopLineupRequest(int shop_id) {
+	private GameGetUserExchangeShopLineupRequest(int shop_id)
+	{
 		ReqFactoryDelegate = new ServerWebRequestFunctions.ServerWebRequestFactoryDelegate(RequestFactory);
 		RespFactoryDelegate = new ServerWebRequestFunctions.ServerResponseFactoryDelegate(ResponseFactory);
 		this.shop_id = shop_id;
 	}
 
-	public static GameGetUserExchangeShopLineupRequest Create(int shop_id) {
+	public static GameGetUserExchangeShopLineupRequest Create(int shop_id)
+	{
 		return new GameGetUserExchangeShopLineupRequest (shop_id);
 	}
 
-	public ServerWebRequest RequestFactory_Common(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs, string stBaseURL) {
+	public ServerWebRequest RequestFactory_Common(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs, string stBaseURL)
+	{
 		string stURL = stBaseURL + "game/GetUserExchangeShopLineup.do";
 
 		WWWForm postData = new WWWForm();
@@ -27,11 +31,13 @@ public class GameGetUserExchangeShopLineupRequest : ServerWebRequestFunctions {
 		return req;
 	}
 
-	public ServerWebRequest RequestFactory(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs) {
+	public ServerWebRequest RequestFactory(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs)
+	{
 		return RequestFactory_Common (rspDelegate, rspErrDelegate, errmsgHandler, errmsgHandlerFatal, funcs, NetworkContext.commonURL);
 	}
 
-	public static ServerWebResponse ResponseFactory() {
+	public static ServerWebResponse ResponseFactory()
+	{
 		return new GameGetUserExchangeShopLineupResponse();
 	}
 }

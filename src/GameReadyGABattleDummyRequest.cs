@@ -3,17 +3,21 @@ using UnityEngine;
 /// <summary>
 /// Request for game/ReadyGABattleDummy.do: readies a grand arena battle.
 /// </summary>
-public class GameReadyGABattleDummyRequest : ServerWebRequestFunctions {
-	private GameReadyGABattleDummyRequest() {
+public class GameReadyGABattleDummyRequest : ServerWebRequestFunctions
+{
+	private GameReadyGABattleDummyRequest()
+	{
 		ReqFactoryDelegate = new ServerWebRequestFunctions.ServerWebRequestFactoryDelegate(RequestFactory);
 		RespFactoryDelegate = new ServerWebRequestFunctions.ServerResponseFactoryDelegate(ResponseFactory);
 	}
 
-	public static GameReadyGABattleDummyRequest Create() {
+	public static GameReadyGABattleDummyRequest Create()
+	{
 		return new GameReadyGABattleDummyRequest ();
 	}
 
-	public ServerWebRequest RequestFactory_Common(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs, string stBaseURL) {
+	public ServerWebRequest RequestFactory_Common(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs, string stBaseURL)
+	{
 		string stURL = stBaseURL + "game/ReadyGABattleDummy.do";
 
 		WWWForm postData = new WWWForm();
@@ -23,11 +27,13 @@ public class GameReadyGABattleDummyRequest : ServerWebRequestFunctions {
 		return req;
 	}
 
-	public ServerWebRequest RequestFactory(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs) {
+	public ServerWebRequest RequestFactory(ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, ServerWebRequestFunctions funcs)
+	{
 		return RequestFactory_Common (rspDelegate, rspErrDelegate, errmsgHandler, errmsgHandlerFatal, funcs, NetworkContext.commonURL);
 	}
 
-	public static ServerWebResponse ResponseFactory() {
+	public static ServerWebResponse ResponseFactory()
+	{
 		return new GameReadyGABattleDummyResponse();
 	}
 }

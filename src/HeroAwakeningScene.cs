@@ -5,11 +5,13 @@ using UnityEngine;
 /// The hero awakening cut-in. IsValid is set when a hero has just awoken; Create plays it, and
 /// its end (the player's tap on it) calls on_finished and clears IsValid.
 /// </summary>
-public class HeroAwakeningScene : MonoBehaviour {
+public class HeroAwakeningScene : MonoBehaviour
+{
 	public static bool IsValid;
 	Action m_on_finished;
 
-	public static HeroAwakeningScene Create(Action on_finished) {
+	public static HeroAwakeningScene Create(Action on_finished)
+	{
 		GameObject go = new GameObject("HeroAwakeningScene");
 		go.transform.parent = UIManager.GetAnchorTransform(PANEL_TYPE.UI_DRAMA);
 		HeroAwakeningScene scene = go.AddComponent<HeroAwakeningScene>();
@@ -17,10 +19,12 @@ public class HeroAwakeningScene : MonoBehaviour {
 		return scene;
 	}
 
-	void OnClick() {
+	void OnClick()
+	{
 		IsValid = false;
 		Destroy(gameObject);
-		if (m_on_finished != null) {
+		if (m_on_finished != null)
+		{
 			m_on_finished();
 		}
 	}

@@ -1,5 +1,6 @@
 /// <summary>
 /// Marks the key type of a table record.
 /// </summary>
-public interface IPrimaryKey {
+public interface IPrimaryKey
+{
 }

@@ -1,6 +1,7 @@
 /// <summary>
 /// An object that lives with its scene and can be switched off while a window covers it.
 /// </summary>
-public interface ISceneObject {
+public interface ISceneObject
+{
 	void SetEnableWhenWindowActive(bool enable);
 }

@@ -1,7 +1,8 @@
 /// <summary>
 /// Record keyed by an IdKey; the key is always read and written first, as one int.
 /// </summary>
-public abstract class IdRecord : BinaryData {
+public abstract class IdRecord : BinaryData
+{
 	public IdRecord(IdKey key)
 	{
 		this.key = key;

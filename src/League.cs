@@ -1,8 +1,10 @@
 /// <summary>
 /// The leagues.
 /// </summary>
-public static class League {
-	public enum Type {
+public static class League
+{
+	public enum Type
+	{
 		PVP,
 		GRAND,
 	}

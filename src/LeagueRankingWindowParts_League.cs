@@ -1,8 +1,10 @@
 /// <summary>
 /// The league window's term part: the term's name and the league the player is in.
 /// </summary>
-public class LeagueRankingWindowParts_League : LeagueRankingWindowParts {
-	public void SetTerm(SvLeagueTerm term) {
+public class LeagueRankingWindowParts_League : LeagueRankingWindowParts
+{
+	public void SetTerm(SvLeagueTerm term)
+	{
 		m_text.text = term.name + (term.league_data != null ? " / league " + term.league_data.league_id : string.Empty);
 	}
 }

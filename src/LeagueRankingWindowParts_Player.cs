@@ -1,8 +1,10 @@
 /// <summary>
 /// The league window's player part: the player's own league and rank.
 /// </summary>
-public class LeagueRankingWindowParts_Player : LeagueRankingWindowParts {
-	public void SetPlayer(SvUserLeagueData league_data) {
+public class LeagueRankingWindowParts_Player : LeagueRankingWindowParts
+{
+	public void SetPlayer(SvUserLeagueData league_data)
+	{
 		m_text.text = league_data == null ? string.Empty : "league " + league_data.league_id + " rank " + league_data.rank;
 	}
 }

@@ -4,7 +4,8 @@ using System;
 /// The service addresses. commonURL starts at the address of the GetUrl call, taken from the
 /// GAME_SERVER_URL setting (this machine by default); GetUrlMain then stores what the server answers.
 /// </summary>
-public static class NetworkContext {
+public static class NetworkContext
+{
 	public static string commonURL			= Environment.GetEnvironmentVariable("GAME_SERVER_URL") ?? "http://127.0.0.1:8580/";
 	public static string assetURL;
 	public static string noticeWebURL;

@@ -1,7 +1,8 @@
 /// <summary>
 /// The kind of a quest.
 /// </summary>
-public enum QUEST_TYPE {
+public enum QUEST_TYPE
+{
 	NORMAL,
 	STORY,
 }

@@ -1,11 +1,13 @@
 /// <summary>
 /// Quest helpers over the player's and the master data's quests.
 /// </summary>
-public static class QuestUtil {
+public static class QuestUtil
+{
 	/// <summary>
 	/// The player's quest of that id, or null when the player does not hold it.
 	/// </summary>
-	public static SvQuestAllData GetUserQuestByID(int quest_id) {
+	public static SvQuestAllData GetUserQuestByID(int quest_id)
+	{
 		SvQuestAllData quest;
 		return UserDataManager.Quests.TryGetValue(quest_id, out quest) ? quest : null;
 	}
@@ -13,7 +15,8 @@ public static class QuestUtil {
 	/// <summary>
 	/// The master data's quest of that id, or null.
 	/// </summary>
-	public static SvQuestData GetBaseQuestByID(int quest_id) {
+	public static SvQuestData GetBaseQuestByID(int quest_id)
+	{
 		SvQuestData quest;
 		return BaseDataManager.GetBaseData().questList.TryGetValue(quest_id, out quest) ? quest : null;
 	}
@@ -21,15 +24,18 @@ public static class QuestUtil {
 	/// <summary>
 	/// The master data's quest last chosen for battle, or null.
 	/// </summary>
-	public static SvQuestData GetLastBaseQuest() {
+	public static SvQuestData GetLastBaseQuest()
+	{
 		return GetBaseQuestByID(UserDataManager.LastQuestID);
 	}
 
 	/// <summary>
 	/// Goes to the map showing that quest; an id that is no quest does nothing.
 	/// </summary>
-	public static void JumpQuestMap(int quest_id) {
-		if (GetBaseQuestByID(quest_id) == null) {
+	public static void JumpQuestMap(int quest_id)
+	{
+		if (GetBaseQuestByID(quest_id) == null)
+		{
 			return;
 		}
 		ChangeSceneParam param = SceneUtil.GetSceneChangeParam(Scene.map);

@@ -1,7 +1,8 @@
 /// <summary>
 /// Which server a request goes to: the game server (commonURL) or the chat server (chatURL).
 /// </summary>
-public enum SERVER_TYPE {
+public enum SERVER_TYPE
+{
 	SIM,
 	CHAT,
 }

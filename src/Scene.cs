@@ -1,7 +1,8 @@
 /// <summary>
 /// The game's scenes, by the names the engine loads them under.
 /// </summary>
-public enum Scene {
+public enum Scene
+{
 	sim,
 	map,
 	second_map,

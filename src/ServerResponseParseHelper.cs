@@ -8,53 +8,69 @@ using System.Reflection;
 /// Fills a response from the answer's JSON: one ParseClass_ method per response class, each handing
 /// on to Parse, which sets the object's public fields by name, recursing into objects and arrays.
 /// </summary>
-public static class ServerResponseParseHelper {
-	public static IEnumerator Parse(Dictionary<string, object> dictionary, object obj) {
+public static class ServerResponseParseHelper
+{
+	public static IEnumerator Parse(Dictionary<string, object> dictionary, object obj)
+	{
 		Fill(dictionary, obj);
 		yield break;
 	}
 
-	static void Fill(Dictionary<string, object> dictionary, object obj) {
-		foreach (FieldInfo field in obj.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public)) {
+	static void Fill(Dictionary<string, object> dictionary, object obj)
+	{
+		foreach (FieldInfo field in obj.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+		{
 			object value;
-			if (dictionary.TryGetValue(field.Name, out value)) {
+			if (dictionary.TryGetValue(field.Name, out value))
+			{
 				field.SetValue(obj, ToType(value, field.FieldType, field.GetValue(obj)));
 			}
 		}
 	}
 
-	static object ToType(object value, Type type, object existing) {
-		if (value == null) {
+	static object ToType(object value, Type type, object existing)
+	{
+		if (value == null)
+		{
 			return type.IsValueType ? Activator.CreateInstance(type) : null;
 		}
-		if (type == typeof(string)) {
+		if (type == typeof(string))
+		{
 			return Convert.ToString(value, CultureInfo.InvariantCulture);
 		}
-		if (type.IsEnum) {
+		if (type.IsEnum)
+		{
 			return value is string ? Enum.Parse(type, (string)value) : Enum.ToObject(type, Convert.ToInt64(value));
 		}
-		if (type.IsPrimitive || type == typeof(decimal)) {
+		if (type.IsPrimitive || type == typeof(decimal))
+		{
 			return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
 		}
-		if (type.IsArray) {
+		if (type.IsArray)
+		{
 			List<object> items = (List<object>)value;
 			Array array = Array.CreateInstance(type.GetElementType(), items.Count);
-			for (int i = 0; i < items.Count; i++) {
+			for (int i = 0; i < items.Count; i++)
+			{
 				array.SetValue(ToType(items[i], type.GetElementType(), null), i);
 			}
 			return array;
 		}
-		if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) {
+		if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+		{
 			IList list = (IList)Activator.CreateInstance(type);
-			foreach (object item in (List<object>)value) {
+			foreach (object item in (List<object>)value)
+			{
 				list.Add(ToType(item, type.GetGenericArguments()[0], null));
 			}
 			return list;
 		}
-		if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Dictionary<,>)) {
+		if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Dictionary<,>))
+		{
 			Type[] kv = type.GetGenericArguments();
 			IDictionary map = (IDictionary)Activator.CreateInstance(type);
-			foreach (KeyValuePair<string, object> pair in (Dictionary<string, object>)value) {
+			foreach (KeyValuePair<string, object> pair in (Dictionary<string, object>)value)
+			{
 				map[ToType(pair.Key, kv[0], null)] = ToType(pair.Value, kv[1], null);
 			}
 			return map;

@@ -8,22 +8,27 @@ using UnityEngine;
 /// Sends the queued requests one at a time from a coroutine and hands each typed response to its
 /// request's delegates. ConnectBase creates it on first use.
 /// </summary>
-public class ServerWebAccessManager : SingletonBase<ServerWebAccessManager> {
+public class ServerWebAccessManager : SingletonBase<ServerWebAccessManager>
+{
 	public delegate void ErrorMessageHandler(string message);
 
 	readonly Queue<ServerWebRequest> m_queue = new Queue<ServerWebRequest>();
 	bool m_running = false;
 
-	public static ServerWebAccessManager GetOrCreate() {
-		if (Instance == null) {
+	public static ServerWebAccessManager GetOrCreate()
+	{
+		if (Instance == null)
+		{
 			new GameObject("ServerWebAccessManager").AddComponent<ServerWebAccessManager>();
 		}
 		return Instance;
 	}
 
-	public void Send(ServerWebRequest req) {
+	public void Send(ServerWebRequest req)
+	{
 		m_queue.Enqueue(req);
-		if (!m_running) {
+		if (!m_running)
+		{
 			m_running = true;
 			StartCoroutine(SendQueue());
 		}
@@ -32,15 +37,18 @@ public class ServerWebAccessManager : SingletonBase<ServerWebAccessManager> {
 	/// <summary>
 	/// Drops a request that has not gone out yet.
 	/// </summary>
-	public void Cancel(ServerWebRequest req) {
+	public void Cancel(ServerWebRequest req)
+	{
 		List<ServerWebRequest> left = new List<ServerWebRequest>(m_queue);
 		left.Remove(req);
 		m_queue.Clear();
 		foreach (ServerWebRequest r in left) { m_queue.Enqueue(r); }
 	}
 
-	IEnumerator SendQueue() {
-		while (m_queue.Count > 0) {
+	IEnumerator SendQueue()
+	{
+		while (m_queue.Count > 0)
+		{
 			ServerWebRequest req = m_queue.Dequeue();
 			WWW www = ServerWebAccessControl.isUsePOST
 				? new WWW(req.url, req.form)
@@ -51,28 +59,37 @@ public class ServerWebAccessManager : SingletonBase<ServerWebAccessManager> {
 		m_running = false;
 	}
 
-	static string AddQuery(string url, WWWForm form) {
+	static string AddQuery(string url, WWWForm form)
+	{
 		string query = form.EncodedFields();
 		return query.Length == 0 ? url : url + (url.Contains("?") ? "&" : "?") + query;
 	}
 
-	static void Answer(ServerWebRequest req, WWW www) {
+	static void Answer(ServerWebRequest req, WWW www)
+	{
 		ServerWebResponse response = req.funcs.RespFactoryDelegate();
 		string error = www.error;
-		if (error == null) {
-			try {
+		if (error == null)
+		{
+			try
+			{
 				Dictionary<string, object> dictionary = ReadJson(www.text);
 				IEnumerator parse = response.ParseResponse(dictionary);
-				while (parse.MoveNext()) {
+				while (parse.MoveNext())
+				{
 				}
-				if (response.exception != null) {
+				if (response.exception != null)
+				{
 					error = response.exception.Message;
 				}
-			} catch (Exception e) {
+			}
+			catch (Exception e)
+			{
 				error = e.Message;
 			}
 		}
-		if (error != null) {
+		if (error != null)
+		{
 			Debug.LogWarning(req.type + ": " + error);
 			if (req.errmsgHandler != null) { req.errmsgHandler(error); }
 			if (req.rspErrDelegate != null) { req.rspErrDelegate(response); }
@@ -84,18 +101,23 @@ public class ServerWebAccessManager : SingletonBase<ServerWebAccessManager> {
 	/// <summary>
 	/// Reads a JSON object into dictionaries, lists, strings, numbers (long or double), bools and nulls.
 	/// </summary>
-	public static Dictionary<string, object> ReadJson(string text) {
-		using (JsonDocument doc = JsonDocument.Parse(text)) {
+	public static Dictionary<string, object> ReadJson(string text)
+	{
+		using (JsonDocument doc = JsonDocument.Parse(text))
+		{
 			Dictionary<string, object> dictionary = ToObject(doc.RootElement) as Dictionary<string, object>;
-			if (dictionary == null) {
+			if (dictionary == null)
+			{
 				throw new FormatException("the answer is not a JSON object");
 			}
 			return dictionary;
 		}
 	}
 
-	static object ToObject(JsonElement e) {
-		switch (e.ValueKind) {
+	static object ToObject(JsonElement e)
+	{
+		switch (e.ValueKind)
+		{
 		case JsonValueKind.Object:
 			Dictionary<string, object> d = new Dictionary<string, object>();
 			foreach (JsonProperty p in e.EnumerateObject()) { d[p.Name] = ToObject(p.Value); }

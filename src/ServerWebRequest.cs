@@ -3,7 +3,8 @@ using UnityEngine;
 /// <summary>
 /// One request ready to send, built by a request class's RequestFactory.
 /// </summary>
-public class ServerWebRequest {
+public class ServerWebRequest
+{
 	public string url;
 	public WWWForm form;
 	public string type;
@@ -15,7 +16,8 @@ public class ServerWebRequest {
 	public bool sessionExist;
 	public SERVER_TYPE ServerType;
 
-	public ServerWebRequest(string url, WWWForm form, ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, string type, ServerWebRequestFunctions funcs) {
+	public ServerWebRequest(string url, WWWForm form, ServerResponseDelegate rspDelegate, ServerResponseDelegate rspErrDelegate, ServerWebAccessManager.ErrorMessageHandler errmsgHandler, ServerWebAccessManager.ErrorMessageHandler errmsgHandlerFatal, string type, ServerWebRequestFunctions funcs)
+	{
 		this.url = url;
 		this.form = form;
 		this.rspDelegate = rspDelegate;

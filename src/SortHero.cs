@@ -1,8 +1,10 @@
 /// <summary>
 /// The sort categories of heroes, and their texts from the localization file (SORT_HERO_&lt;category&gt;).
 /// </summary>
-public static class SortHero {
-	public enum SortHeroCategory {
+public static class SortHero
+{
+	public enum SortHeroCategory
+	{
 		NEW,
 		LEVEL,
 		RARITY,
@@ -10,7 +12,8 @@ public static class SortHero {
 		HP,
 	}
 
-	public static string SortCategoryToKey(SortHeroCategory category) {
+	public static string SortCategoryToKey(SortHeroCategory category)
+	{
 		return Localization.Get("SORT_HERO_" + category);
 	}
 }

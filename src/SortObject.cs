@@ -1,7 +1,8 @@
 /// <summary>
 /// What a sort screen sorts: ships or heroes.
 /// </summary>
-public enum SortObject {
+public enum SortObject
+{
 	SHIP,
 	HERO,
 }

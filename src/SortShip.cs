@@ -1,8 +1,10 @@
 /// <summary>
 /// The sort categories of ships, and their texts from the localization file (SORT_SHIP_&lt;category&gt;).
 /// </summary>
-public static class SortShip {
-	public enum SortShipCategory {
+public static class SortShip
+{
+	public enum SortShipCategory
+	{
 		NEW,
 		LEVEL,
 		HP,
@@ -10,7 +12,8 @@ public static class SortShip {
 		DEFENSE,
 	}
 
-	public static string SortCategoryToKey(SortShipCategory category) {
+	public static string SortCategoryToKey(SortShipCategory category)
+	{
 		return Localization.Get("SORT_SHIP_" + category);
 	}
 }

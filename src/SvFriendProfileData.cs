@@ -1,5 +1,6 @@
 /// <summary>
 /// Server data whose fields the client does not read yet.
 /// </summary>
-public class SvFriendProfileData {
+public class SvFriendProfileData
+{
 }

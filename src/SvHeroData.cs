@@ -1,7 +1,8 @@
 /// <summary>
 /// A hero of the master data.
 /// </summary>
-public class SvHeroData {
+public class SvHeroData
+{
 	public int	hero_id;
 	public string	name;
 	public int	unit_type;

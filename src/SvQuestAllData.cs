@@ -1,6 +1,7 @@
 /// <summary>
 /// A quest the player holds.
 /// </summary>
-public class SvQuestAllData {
+public class SvQuestAllData
+{
 	public int	quest_id;
 }

@@ -1,6 +1,7 @@
 /// <summary>
 /// The items a ranking pays out.
 /// </summary>
-public class SvRankingReward {
+public class SvRankingReward
+{
 	public SvItemData[]	items;
 }

@@ -1,7 +1,8 @@
 /// <summary>
 /// One exchange-store entry: the item it gives, its stock, its restock and end times, and what it costs.
 /// </summary>
-public class SvUserExchangeShopLineup {
+public class SvUserExchangeShopLineup
+{
 	public int	lineup_id;
 	public int	item_type;
 	public int	item_id;

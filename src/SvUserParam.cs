@@ -1,7 +1,8 @@
 /// <summary>
 /// The player's parameters: resources, the league costs and the crew limit.
 /// </summary>
-public class SvUserParam {
+public class SvUserParam
+{
 	public int	gold;
 	public int	food;
 	public int	cp;

@@ -4,7 +4,8 @@ using System.Globalization;
 /// <summary>
 /// Reads a table's text: words separated by white space, read in order.
 /// </summary>
-public class TextReader {
+public class TextReader
+{
 	readonly string[] m_words;
 	int m_index;
 
@@ -22,7 +23,8 @@ public class TextReader {
 
 	public string ReadString()
 	{
-		if (IsEnd) {
+		if (IsEnd)
+		{
 			throw new FormatException("the table ends before word " + (m_index + 1));
 		}
 		return m_words[m_index++];

@@ -4,12 +4,14 @@ using System.Text;
 /// <summary>
 /// Writes a table's text in the words that TextReader reads back.
 /// </summary>
-public class TextWriter {
+public class TextWriter
+{
 	readonly StringBuilder m_text = new StringBuilder();
 
 	public void WriteString(string value)
 	{
-		if (m_text.Length > 0) {
+		if (m_text.Length > 0)
+		{
 			m_text.Append(' ');
 		}
 		m_text.Append(value);

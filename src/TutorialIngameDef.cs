@@ -1,7 +1,8 @@
 /// <summary>
 /// The in-game tutorials; each is a bit of TutorialManager.IngameTutorial.
 /// </summary>
-public enum TutorialIngameDef {
+public enum TutorialIngameDef
+{
 	MAP_PvP,
 	SIM_GADefenseSetting,
 }

@@ -1,7 +1,8 @@
 /// <summary>
 /// The player's tutorial progress; the login sets it.
 /// </summary>
-public static class TutorialManager {
+public static class TutorialManager
+{
 	/// <summary>
 	/// Whether the intro tutorial is finished.
 	/// </summary>
@@ -12,7 +13,8 @@ public static class TutorialManager {
 	/// </summary>
 	public static long IngameTutorial;
 
-	public static bool IsIngameTutorialDone(TutorialIngameDef def) {
+	public static bool IsIngameTutorialDone(TutorialIngameDef def)
+	{
 		return (IngameTutorial & (1L << (int)def)) != 0;
 	}
 }

@@ -3,8 +3,10 @@ using UnityEngine;
 /// <summary>
 /// Fades a window in or out over m_duration seconds; IsFading while it runs.
 /// </summary>
-public class UIComponentFader : MonoBehaviour {
-	public enum DIRECTION {
+public class UIComponentFader : MonoBehaviour
+{
+	public enum DIRECTION
+	{
 		IN,
 		OUT,
 	}
@@ -15,14 +17,17 @@ public class UIComponentFader : MonoBehaviour {
 	DIRECTION m_direction;
 	float m_elapsed;
 
-	public void StartFade(DIRECTION direction) {
+	public void StartFade(DIRECTION direction)
+	{
 		m_direction = direction;
 		m_elapsed = 0f;
 		IsFading = true;
 	}
 
-	void Update() {
-		if (!IsFading) {
+	void Update()
+	{
+		if (!IsFading)
+		{
 			return;
 		}
 		m_elapsed += Time.deltaTime;

@@ -1,7 +1,8 @@
 /// <summary>
 /// What a dialog shows: title, context, its type and button texts (button2 only for NoYes).
 /// </summary>
-public class UIDialogData {
+public class UIDialogData
+{
 	public string					title;
 	public string					context;
 	public DialogBase.Type			type;
@@ -9,7 +10,8 @@ public class UIDialogData {
 	public string					button2;
 	public NGUIText.Alignment		alignment	= NGUIText.Alignment.Left;
 
-	public UIDialogData(string title, string context, DialogBase.Type type, string button1, string button2 = null) {
+	public UIDialogData(string title, string context, DialogBase.Type type, string button1, string button2 = null)
+	{
 		this.title = title;
 		this.context = context;
 		this.type = type;

@@ -5,18 +5,22 @@ using UnityEngine;
 /// The UI root: one anchor object per panel type, made on first use, under which windows and
 /// dialogs are placed.
 /// </summary>
-public static class UIManager {
+public static class UIManager
+{
 	static GameObject s_root;
 	static readonly Dictionary<PANEL_TYPE, Transform> s_anchors = new Dictionary<PANEL_TYPE, Transform>();
 	static readonly List<GameObject> s_managed = new List<GameObject>();
 
-	public static Transform GetAnchorTransform(PANEL_TYPE layer) {
-		if (!s_root) {
+	public static Transform GetAnchorTransform(PANEL_TYPE layer)
+	{
+		if (!s_root)
+		{
 			s_root = new GameObject("UIRoot");
 			s_anchors.Clear();
 		}
 		Transform anchor;
-		if (!s_anchors.TryGetValue(layer, out anchor)) {
+		if (!s_anchors.TryGetValue(layer, out anchor))
+		{
 			anchor = new GameObject(layer.ToString()).transform;
 			anchor.parent = s_root.transform;
 			s_anchors[layer] = anchor;
@@ -27,7 +31,8 @@ public static class UIManager {
 	/// <summary>
 	/// A copy of the prefab at path, named name, under parent.
 	/// </summary>
-	public static GameObject Create(string path, Transform parent, string name) {
+	public static GameObject Create(string path, Transform parent, string name)
+	{
 		GameObject go = Object.Instantiate(ResourceLoader.Load(path)) as GameObject;
 		go.name = name;
 		go.transform.parent = parent;
@@ -37,11 +42,13 @@ public static class UIManager {
 	/// <summary>
 	/// Takes a window into the UI's keeping until DestroyUIObject.
 	/// </summary>
-	public static void Manage(GameObject go) {
+	public static void Manage(GameObject go)
+	{
 		s_managed.Add(go);
 	}
 
-	public static void DestroyUIObject(GameObject go) {
+	public static void DestroyUIObject(GameObject go)
+	{
 		s_managed.Remove(go);
 		Object.Destroy(go);
 	}

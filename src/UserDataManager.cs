@@ -3,7 +3,8 @@ using System.Collections.Generic;
 /// <summary>
 /// The player's data, as the server last sent it.
 /// </summary>
-public static class UserDataManager {
+public static class UserDataManager
+{
 	/// <summary>
 	/// The drama waiting at login, 0 for none.
 	/// </summary>
@@ -34,10 +35,12 @@ public static class UserDataManager {
 	/// <summary>
 	/// The player's item of that type and id, or null when the player has none.
 	/// </summary>
-	public static SvItemData GetItemData(int item_type, int item_id) {
+	public static SvItemData GetItemData(int item_type, int item_id)
+	{
 		Dictionary<int, SvItemData> items;
 		SvItemData item;
-		if (Items.TryGetValue(item_type, out items) && items.TryGetValue(item_id, out item)) {
+		if (Items.TryGetValue(item_type, out items) && items.TryGetValue(item_id, out item))
+		{
 			return item;
 		}
 		return null;

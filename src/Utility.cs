@@ -3,10 +3,13 @@ using UnityEngine;
 /// <summary>
 /// General helpers.
 /// </summary>
-public static class Utility {
-	public static void SetLayerRecursively(GameObject go, int layer) {
+public static class Utility
+{
+	public static void SetLayerRecursively(GameObject go, int layer)
+	{
 		go.layer = layer;
-		foreach (Transform child in go.transform) {
+		foreach (Transform child in go.transform)
+		{
 			SetLayerRecursively(child.gameObject, layer);
 		}
 	}

@@ -7,47 +7,59 @@ using UnityEngine;
 /// to a step run every frame, which calls Closing when done. Closing calls the closed delegate,
 /// then destroys the window unless the delegate already did.
 /// </summary>
-public class WindowSystem : MonoBehaviour {
+public class WindowSystem : MonoBehaviour
+{
 	protected Action	m_ClosedDelegate;
 	protected Procedure	m_Proc	= new Procedure();
 
-	public Action ClosedDelegate {
+	public Action ClosedDelegate
+	{
 		get { return m_ClosedDelegate; }
 		set { m_ClosedDelegate = value; }
 	}
 
-	protected virtual void Awake() {
+	protected virtual void Awake()
+	{
 	}
 
-	protected virtual void Update() {
+	protected virtual void Update()
+	{
 		m_Proc.Execute();
 	}
 
-	protected virtual void OnOpen() {
+	protected virtual void OnOpen()
+	{
 	}
 
-	protected virtual void OnClose() {
+	protected virtual void OnClose()
+	{
 		Closing();
 	}
 
-	protected virtual void OnDestroy() {
+	protected virtual void OnDestroy()
+	{
 	}
 
-	public void Open() {
+	public void Open()
+	{
 		gameObject.SetActive(true);
 		OnOpen();
 	}
 
-	public void Close() {
+	public void Close()
+	{
 		OnClose();
 	}
 
-	public void Closing() {
+	public void Closing()
+	{
 		m_Proc.Func = null;
-		if (m_ClosedDelegate != null) {
+		if (m_ClosedDelegate != null)
+		{
 			m_ClosedDelegate();
 		}
-		if (this) {
+		if (this)
+		{
 			UIManager.DestroyUIObject(gameObject);
 		}
 	}

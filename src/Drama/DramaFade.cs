@@ -43,16 +43,19 @@ namespace Drama
 
 		void Update()
 		{
-			if (IsDone) {
+			if (IsDone)
+			{
 				return;
 			}
 			m_elapsed += Time.deltaTime;
 			float t = m_duration <= 0f ? 1f : Mathf.Clamp01(m_elapsed / m_duration);
 			m_color = new Color(m_from.r + (m_to.r - m_from.r) * t, m_from.g + (m_to.g - m_from.g) * t, m_from.b + (m_to.b - m_from.b) * t, m_from.a + (m_to.a - m_from.a) * t);
-			if (t >= 1f) {
+			if (t >= 1f)
+			{
 				m_color = m_to;
 				IsDone = true;
-				if (m_on_done != null) {
+				if (m_on_done != null)
+				{
 					m_on_done();
 				}
 			}

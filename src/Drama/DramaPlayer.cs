@@ -76,7 +76,8 @@ namespace Drama
 				{ COMMAND.TUTORIAL, new TutorialHandler { eventEnableDramaTouch = enable_touch } },
 				{ COMMAND.TWEEN_SCREEN, m_tween_handler },
 			};
-			foreach (CommandHandler handler in m_handlers.Values) {
+			foreach (CommandHandler handler in m_handlers.Values)
+			{
 				handler.m_prop = m_prop;
 			}
 		}
@@ -106,41 +107,50 @@ namespace Drama
 		IEnumerator Run(List<string[]> rows, Action on_finished)
 		{
 			List<ICommand> commands = new List<ICommand>();
-			foreach (string[] row in rows) {
+			foreach (string[] row in rows)
+			{
 				ICommand command = s_commands[(COMMAND)Enum.Parse(typeof(COMMAND), row[1])]();
 				command.Parse(row);
 				commands.Add(command);
 			}
 
 			int start = 0;
-			for (int i = 0; i < commands.Count; i++) {
+			for (int i = 0; i < commands.Count; i++)
+			{
 				IExtCommand ext = commands[i] as IExtCommand;
-				if (ext != null && ext.IsExexutable && ext.IsBeginFromHere) {
+				if (ext != null && ext.IsExexutable && ext.IsBeginFromHere)
+				{
 					start = i;
 					commands.InsertRange(i, ext.PreExecuteCommands ?? new ICommand[0]);
 					break;
 				}
 			}
 
-			for (int i = start; i < commands.Count && !m_end; i++) {
+			for (int i = start; i < commands.Count && !m_end; i++)
+			{
 				ICommand command = commands[i];
 				IExtCommand ext = command as IExtCommand;
-				if (ext != null && !ext.IsExexutable) {
+				if (ext != null && !ext.IsExexutable)
+				{
 					continue;
 				}
 				CommandHandler handler = m_handlers[command.CmdType];
-				if (m_skip) {
-					if (handler.ExecuteSkip(command)) {
+				if (m_skip)
+				{
+					if (handler.ExecuteSkip(command))
+					{
 						continue;
 					}
 					EndSkip();
 				}
 				yield return handler.Execute(command);
-				if (ext != null && !ext.IsContinuerable) {
+				if (ext != null && !ext.IsContinuerable)
+				{
 					break;
 				}
 			}
-			if (m_skip) {
+			if (m_skip)
+			{
 				EndSkip();
 			}
 
@@ -151,7 +161,8 @@ namespace Drama
 		void EndSkip()
 		{
 			m_skip = false;
-			foreach (CommandHandler handler in m_handlers.Values) {
+			foreach (CommandHandler handler in m_handlers.Values)
+			{
 				handler.PostProcessSkip();
 			}
 		}
@@ -161,7 +172,8 @@ namespace Drama
 		/// </summary>
 		void FinishDrama()
 		{
-			foreach (TalkerCharacter character in m_prop.characters.Values) {
+			foreach (TalkerCharacter character in m_prop.characters.Values)
+			{
 				character.ClearCharacterImmediate();
 			}
 			m_end = true;
