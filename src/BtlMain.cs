@@ -115,7 +115,6 @@ public class BtlMain : MonoBehaviour
 			for (int i = 0; i < data.hero_data.Length; i++)
 			{
 				CharaHero hero = AddBtlObject<CharaHero>("hero_" + pl_idx + "_" + i, data.hero_data[i].hp);
-				hero.m_hero_id = data.hero_data[i].hero_id;
 				hero.m_item_drop = data.hero_data[i].item_drop;
 				player.m_hero[i] = hero;
 			}

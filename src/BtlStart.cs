@@ -36,7 +36,6 @@ public static class BtlStart
 			{
 				data.player_data[pl_idx] = new BtlStartPlayerData();
 			}
-			data.ready_response = response;
 			s_start_data = data;
 			UnityEngine.SceneManagement.SceneManager.LoadScene(BATTLE_SCENE);
 		}, true);

@@ -1,11 +1,9 @@
 /// <summary>
-/// What a battle starts from: its kind, its players, the SP treasure ships that join the enemy,
-/// and the server's answer that readied it.
+/// What a battle starts from: its kind, its players and the SP treasure ships that join the enemy.
 /// </summary>
 public class BtlStartData
 {
 	public BATTLE_ID			battle_id;
 	public BtlStartPlayerData[]	player_data	= new BtlStartPlayerData[0];
 	public BtlStartShipData[]	sp_treasure_ship_data	= new BtlStartShipData[0];
-	public ServerWebResponse	ready_response;
 }

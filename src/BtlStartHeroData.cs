@@ -3,7 +3,6 @@
 /// </summary>
 public class BtlStartHeroData
 {
-	public int	hero_id;
 	public int	hp;
 	public int	attack_id;
 	public bool	item_drop;

@@ -5,6 +5,6 @@ public class LeagueRankingWindowParts_League : LeagueRankingWindowParts
 {
 	public void SetTerm(SvLeagueTerm term)
 	{
-		m_text.text = term.name + (term.league_data != null ? " / league " + term.league_data.league_id : string.Empty);
+		m_text.text = term.league_data != null ? string.Format(Localization.Get("LEAGUE_TERM_LEAGUE"), term.name, term.league_data.league_id) : term.name;
 	}
 }

@@ -1,20 +1,16 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The scene-resident screens open now, the latest last.
+/// Told of the scene-resident screens as they open (Push) and close (Pop). Nothing here reads
+/// which are open, so nothing is kept.
 /// </summary>
 public static class StaticManager
 {
-	static readonly List<GameObject> s_objects = new List<GameObject>();
-
 	public static void Push(GameObject go)
 	{
-		s_objects.Add(go);
 	}
 
 	public static void Pop(GameObject go)
 	{
-		s_objects.Remove(go);
 	}
 }

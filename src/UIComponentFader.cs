@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Fades a window in or out over m_duration seconds; IsFading while it runs.
+/// Fades a window in or out over m_duration seconds (the drawing is the renderer's part); IsFading
+/// while it runs.
 /// </summary>
 public class UIComponentFader : MonoBehaviour
 {
@@ -13,13 +14,10 @@ public class UIComponentFader : MonoBehaviour
 
 	[SerializeField] float m_duration = 0.3f;
 	public bool IsFading;
-	public float alpha = 1f;
-	DIRECTION m_direction;
 	float m_elapsed;
 
 	public void StartFade(DIRECTION direction)
 	{
-		m_direction = direction;
 		m_elapsed = 0f;
 		IsFading = true;
 	}
@@ -31,8 +29,6 @@ public class UIComponentFader : MonoBehaviour
 			return;
 		}
 		m_elapsed += Time.deltaTime;
-		float t = Mathf.Clamp01(m_elapsed / m_duration);
-		alpha = m_direction == DIRECTION.IN ? t : 1f - t;
-		IsFading = t < 1f;
+		IsFading = m_elapsed < m_duration;
 	}
 }

@@ -1,14 +1,10 @@
-using System.Collections.Generic;
-
 /// <summary>
-/// The league buttons' cached league menus, by league; cleared when the league screens change.
+/// The league buttons' cached league menus; cleared when the league screens change. The buttons
+/// that fill the cache are not among these files, so there is nothing to keep or clear.
 /// </summary>
 public static class UILeagueButton
 {
-	static readonly Dictionary<League.Type, SvLeagueMenu> s_cache = new Dictionary<League.Type, SvLeagueMenu>();
-
 	public static void ClearCache()
 	{
-		s_cache.Clear();
 	}
 }

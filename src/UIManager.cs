@@ -9,7 +9,6 @@ public static class UIManager
 {
 	static GameObject s_root;
 	static readonly Dictionary<PANEL_TYPE, Transform> s_anchors = new Dictionary<PANEL_TYPE, Transform>();
-	static readonly List<GameObject> s_managed = new List<GameObject>();
 
 	public static Transform GetAnchorTransform(PANEL_TYPE layer)
 	{
@@ -40,16 +39,15 @@ public static class UIManager
 	}
 
 	/// <summary>
-	/// Takes a window into the UI's keeping until DestroyUIObject.
+	/// Takes a window into the UI's keeping until DestroyUIObject: the anchor it was placed under
+	/// holds it, so nothing more is kept here.
 	/// </summary>
 	public static void Manage(GameObject go)
 	{
-		s_managed.Add(go);
 	}
 
 	public static void DestroyUIObject(GameObject go)
 	{
-		s_managed.Remove(go);
 		Object.Destroy(go);
 	}
 }

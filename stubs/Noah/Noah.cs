@@ -4,11 +4,8 @@ using System;
 
 public static class Noah
 {
-	public static bool IsConnected { get; private set; }
-
 	public static void Connect()
 	{
-		IsConnected = true;
 		Console.WriteLine("Noah: analytics started");
 	}
 }

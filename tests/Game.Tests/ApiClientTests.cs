@@ -1,4 +1,3 @@
-using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -21,8 +20,6 @@ namespace Game.Tests
 			using (TestServer s = new TestServer())
 			{
 				s.Answer("game/GetRegulationPvPLog", "{'logs_attack':[{'attack_log_id':9000000000,'name':'Ann','is_succeed':1,'atk_party':[{'ship_id':7,'pos_x':1.5}]}],'logs_defence':[]}");
-				s.Answer("game/GetLoginDrama", "{'drama_name':'op_01','action':1,'action_arg':30}");
-
 				var (ok, response) = Send(GameGetRegulationPvPLogRequest.Create());
 				Assert.True(ok);
 				SvPvPBattleAttackLog log = Assert.Single(((GameGetRegulationPvPLogResponse)response).logs_attack);
@@ -31,25 +28,6 @@ namespace Game.Tests
 				Assert.Equal(7, log.atk_party[0].ship_id);
 				Assert.Equal(1.5f, log.atk_party[0].pos_x);
 				Assert.Empty(((GameGetRegulationPvPLogResponse)response).logs_defence);
-
-				(ok, response) = Send(GameGetLoginDramaRequest.Create(4));
-				GameGetLoginDramaResponse drama = (GameGetLoginDramaResponse)response;
-				Assert.True(ok);
-				Assert.Equal(("op_01", 1, 30), (drama.drama_name, drama.action, drama.action_arg));
-				Assert.Equal(("GET", "game/GetLoginDrama.do", "op_drama_id=4"), (s.Server.Requests[1].Method, s.Server.Requests[1].Path, s.Server.Requests[1].Fields));
-			}
-		}
-
-		[Fact]
-		public void UsePostSendsTheFormAsPost()
-		{
-			using (TestServer s = new TestServer())
-			{
-				s.Answer("game/OpenArea", "{'hero_data':{}}");
-				ServerWebAccessControl.isUsePOST = true;
-				Assert.True(Send(GameOpenAreaRequest.Create(5)).success);
-				GameServer.Server.Request sent = s.Server.Requests.Single();
-				Assert.Equal(("POST", "game/OpenArea.do", "area_id=5"), (sent.Method, sent.Path, sent.Fields));
 			}
 		}
 

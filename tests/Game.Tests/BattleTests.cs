@@ -24,7 +24,7 @@ namespace Game.Tests
 				battle_id = BATTLE_ID.QUEST,
 				player_data = new[]
 				{
-					new BtlStartPlayerData { ship_data = new[] { ShipData(1, 0, 100), ShipData(2, 0, 50) }, hero_data = new[] { new BtlStartHeroData { hero_id = 101, hp = 30, attack_id = 500 } } },
+					new BtlStartPlayerData { ship_data = new[] { ShipData(1, 0, 100), ShipData(2, 0, 50) }, hero_data = new[] { new BtlStartHeroData { hp = 30, attack_id = 500 } } },
 					new BtlStartPlayerData
 					{
 						ship_data = new[] { ShipData(900, 1, 40), ShipData(901, 0, 200), ShipData(902, 1, 40) },
