@@ -45,7 +45,7 @@ public class UIButton : MonoBehaviour
 		if (isEnabled) { EventDelegate.Execute(onClick); }
 	}
 
-	/// <summary>Whether a touch reaches the object: a disabled button takes none, on any of its widgets.</summary>
+	/// <summary>Whether a touch reaches the object: none reaches the object of a disabled button.</summary>
 	internal static bool Touchable(GameObject go)
 	{
 		UIButton button = go.GetComponent<UIButton>();

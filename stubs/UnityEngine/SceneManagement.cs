@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's scene loading (UnityEngine.SceneManagement). Scenes are not
 // written, so loading one destroys the objects of the scene before (but those kept by
-// DontDestroyOnLoad), notes and prints its name and tells sceneLoaded, through which the host creates the scene's objects. Not Unity's code.
+// DontDestroyOnLoad), notes and prints its name and tells sceneLoaded, through which the host
+// creates the scene's objects. Not Unity's code.
 using System;
 
 namespace UnityEngine.SceneManagement
