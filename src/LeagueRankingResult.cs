@@ -39,8 +39,7 @@ public class LeagueRankingResult
 		/// </summary>
 		public int LastRank
 		{
-			// Reads result.before without a null check, so callers must have a filled result and
-			// before.
+			// Reads result.before, which the end dialog's only caller has seen filled.
 			get { return result.before.rank; }
 		}
 
@@ -348,7 +347,12 @@ public class LeagueRankingResult
 	private static void CheckGotReward(CommonArg arg)
 	{
 		bool rewarded = arg.IsGotReward();
-		if( rewarded )
+		if( rewarded && arg.result.before == null )
+		{
+			// The end dialog tells the place from the before record; with none, the box opens.
+			OpenPresentBoxWindow(arg);
+		}
+		else if( rewarded )
 		{
 			OpenEndLeagueDialog(arg);
 		}

@@ -282,7 +282,10 @@ public class LeagueRankingWindow : WindowSystem
 		{
 			eventClose();
 		}
-		Instance = null;
+		if(Instance == this)
+		{
+			Instance = null;
+		}
 	}
 
 	private void OnVisitFriend()

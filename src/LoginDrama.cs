@@ -39,10 +39,12 @@ public class LoginDrama
         ConnectBase conn = new ConnectBase();
         int action = 0;
         int arg = 0;
+        bool answered = false;
         conn.Request(     
             request: GameGetLoginDramaRequest.Create(UserDataManager.LoginDrama),
             successAction: delegate (bool success, ServerWebResponse resp)
             {
+                answered = true;
                 if (success)
                 {
                     var response = (GameGetLoginDramaResponse)resp;
@@ -59,9 +61,8 @@ public class LoginDrama
             }
             );
 
-        // Waits until the server answer has filled drama_name. A failed request or an empty name
-        // keeps this loop running forever.
-        while (string.IsNullOrEmpty(this.drama_name))
+        // Waits for the server's answer; a failed request or an empty name plays no drama.
+        while (!answered)
         {
             yield return null;
         }
@@ -187,9 +188,6 @@ public class LoginDrama
                     action_rep: delegate (WindowResponse.Reply rep) {
                         if (rep == WindowResponse.Reply.EXECUTION)
                         {
-                            // On this path arg is a scene number, not a quest id, yet it is still
-                            // passed to JumpQuestMap before the scene change.
-                            QuestUtil.JumpQuestMap(arg);
                             SceneManager.ChangeScene(param);
                         }
                         dialog_done = true;

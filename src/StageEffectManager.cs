@@ -166,9 +166,8 @@ public class StageEffectManager : MonoBehaviour {
 		}
 		
 		for(int i=0; i<m_stage_effect.Length; ++i) {
-			if(m_stage_effect[i] != null) {
-				// This assumes every filled slot got its data; a missing id leaves the data null
-				// here.
+			// A slot whose id is missing from the data table has no data.
+			if(m_stage_effect[i] != null && m_stage_effect[i].m_stage_effect_data != null) {
 				for(int j=0; j<m_stage_effect[i].m_stage_effect_data.attack_id.Length; ++j) {
 					if(IsStatusChangeTypeInStageEffectAttack(st_type, m_stage_effect[i].m_stage_effect_data.attack_id[j])) {
 						return true;

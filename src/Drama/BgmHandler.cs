@@ -32,6 +32,7 @@ namespace Drama
 			if( cmd.BgmName == null )
 			{
 				BgmManager.StopBGM();
+				after_skip_bgm = null;
 			}
 			else
 			{

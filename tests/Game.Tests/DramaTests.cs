@@ -54,12 +54,16 @@ namespace Game.Tests
 		{
 			using (TestServer s = new TestServer())
 			{
+				// The place number is no quest id, even where a quest has that id.
+				BaseDataManager.GetBaseData().questList[10] = new SvQuestData { quest_id = 10 };
 				LoginDramaAnswers(s, 2, 10);
 				Assert.True(Engine.RunUntil(() => Dialog != null));
 				Assert.Equal("Go to the training ground?", Dialog.m_context.text);
 				Host.Scenes.Press(Dialog, 0);
 				Assert.True(Engine.RunUntil(() => SceneManager.IsDone && SceneManager.Current != null));
 				Assert.Equal(Scene.compose, SceneManager.Current.scene);
+				SceneManager.BackScene();
+				Assert.NotEqual((Scene.map, 10), (SceneManager.Current.scene, SceneManager.Current.quest_id));
 			}
 			using (TestServer s = new TestServer())
 			{
@@ -67,6 +71,25 @@ namespace Game.Tests
 				Assert.True(Engine.RunUntil(() => DramaDataManager.IsFinished && UserDataManager.LoginDrama == 0));
 				Engine.RunUntil(() => false, 0.3);
 				Assert.Null(Dialog);
+			}
+		}
+
+		[Fact]
+		public void LoginDramaWithoutADramaNameStillEndsItsPart()
+		{
+			using (TestServer s = new TestServer())
+			{
+				s.Answer("game/GetLoginDrama", "{'drama_name':'','action':2,'action_arg':10}");
+				UserDataManager.LoginDrama = 5;
+				Host.Scenes.Home();
+				Assert.True(Engine.RunUntil(() => Dialog != null));
+				Assert.Equal("Go to the training ground?", Dialog.m_context.text);
+			}
+			using (TestServer s = new TestServer())
+			{
+				UserDataManager.LoginDrama = 5;
+				Host.Scenes.Home();
+				Assert.True(Engine.RunUntil(() => DialogInsertionManager.Instance.IsDone));
 			}
 		}
 
@@ -112,6 +135,16 @@ namespace Game.Tests
 				Assert.Equal("bgm_c", Audio("BgmManager").clip.name);
 				Assert.True(Audio("BgmManager").isPlaying);
 				Assert.Null(Audio("SeManager"));
+			}
+			using (TestServer s = new TestServer())
+			{
+				// A stop skipped after a start leaves the music stopped.
+				Host.Scenes.Home();
+				DramaDataManager.Instance.Load("skip_stop", true);
+				Engine.Frame();
+				Object.FindObjectsOfType<Drama.DramaPlayer>().Single().transform.FindChild("buttons/skip").gameObject.SendMessage("OnClick");
+				Assert.True(Engine.RunUntil(() => DramaDataManager.IsFinished));
+				Assert.False(Audio("BgmManager").isPlaying);
 			}
 		}
 	}

@@ -75,6 +75,16 @@ namespace Game.Tests
 				box.Close();
 				Assert.Equal("A new PvP league term", Dialog.m_title.text);
 			}
+			using (TestServer s = new TestServer())
+			{
+				// With no record of the term before, there is no place to tell: the box opens.
+				SetUpPlayer(s, 1);
+				s.Answer("game/GetLeagueResult", "{'result':{'after':{'league_id':3},'reward':{'items':[{'category':2,'num':50}]}}}");
+				Assert.True(LeagueRankingResult.Check_PvP());
+				Assert.True(Engine.RunUntil(() => Dialogs.GetComponentInChildren<PresentBoxWindow>() != null));
+				Dialogs.GetComponentInChildren<PresentBoxWindow>().Close();
+				Assert.Equal("A new PvP league term", Dialog.m_title.text);
+			}
 		}
 
 		[Fact]
@@ -148,6 +158,7 @@ namespace Game.Tests
 				Assert.NotSame(pvp, ga);
 				Assert.Equal("Grand arena league", Text(ga, "title"));
 				Assert.True(Engine.RunUntil(() => pvp == null));
+				Assert.Same(ga, LeagueRankingWindow.Instance);
 				Assert.Equal(new[] { "league_type=1", "league_type=2" }, s.Server.Requests.Select(r => r.Fields));
 
 				// A window opened without league change refuses the switch whatever the switches say.
