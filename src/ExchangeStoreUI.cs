@@ -76,7 +76,6 @@ public class ExchangeStoreUI : MonoBehaviour
 
 	private void Setup(GameGetUserExchangeShopLineupResponse response)
 	{
-		long time = TimeManager.CurrentTime;
 		// Only lineups the cell reports as active are listed, and the list indexes below refer to
 		// this filtered array.
 		m_lineups = Array.FindAll(response.exchange_items, item => ExchangeStoreCell.IsActive(item));

@@ -13,8 +13,7 @@ public class ExchangeStoreUtil
 
 		if (SimMain.GetSimMain() != null)
 		{
-			SimMain.ChangeSceneFromSim("exchange_store", SceneManager.Type.Object, false, true, false, true, true)
-				;
+			SimMain.ChangeSceneFromSim("exchange_store", SceneManager.Type.Object, false, true, false, true, true);
 		}
 		else
 		{

@@ -178,7 +178,7 @@ public class PathFindManager : MonoBehaviour {
 				m_path_finder[ship_idx].m_ship_idx 	= s_idx;
 				
 				// SGF動作状態を表示するプレハブ更新
-				m_prefab_agent[ship_idx] = (GameObject)(path_object.transform.FindChild(PREFAB_PATHAGENT_PATH).gameObject);
+				m_prefab_agent[ship_idx] = path_object.transform.FindChild(PREFAB_PATHAGENT_PATH).gameObject;
 				
 				ship_idx++;
 			}
@@ -199,7 +199,7 @@ public class PathFindManager : MonoBehaviour {
 						m_path_finder[ship_idx].m_ship_idx 	= s_idx;
 						
 						// SGF動作状態を表示するプレハブ更新
-						m_prefab_agent[ship_idx] = (GameObject)(path_object.transform.FindChild(PREFAB_PATHAGENT_PATH).gameObject);
+						m_prefab_agent[ship_idx] = path_object.transform.FindChild(PREFAB_PATHAGENT_PATH).gameObject;
 						
 						ship_idx++;
 					}

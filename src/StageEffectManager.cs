@@ -116,8 +116,8 @@ public class StageEffectManager : MonoBehaviour {
 		for(int i=0; i<stage_effect_data.attack_id.Length; i++) {
 			if(stage_effect_data.attack_id[i] != 0) {
 				AttackData at_data = DataTableManager.GetData<AttackData>( stage_effect_data.attack_id[i] );
-				// Stage effect attacks are preloaded as owned by player index 1.
-				BtlMain.GetBtlMain().m_fly_manager.SetLoadFlyAttackID(at_data, 1);
+				// Stage effect attacks are preloaded as owned by the enemy, who fires them.
+				BtlMain.GetBtlMain().m_fly_manager.SetLoadFlyAttackID(at_data, (int)PLAYER_TYPE.ENEMY);
 			}
 		}	
 	}
